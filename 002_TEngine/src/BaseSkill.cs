@@ -10,6 +10,7 @@ public enum SKILL_STATUS
     RELEASE,
     ALL_ANI,
     END,
+    PLAY_ATTACK_ANI,//当前正在播放攻击动画
 }
 
 public class BaseSkill

@@ -2,11 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using TEngine;
-public class CSkillCD
-{
-    public int m_nID = 0;
-    public float m_fCD = 0f;
-}
 public class SkillContainer
 {
     public Dictionary<int, CSkillCD> m_mapSkillCDLib = new Dictionary<int, CSkillCD>();

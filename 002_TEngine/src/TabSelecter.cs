@@ -1,4 +1,3 @@
-using Ultilities;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -22,12 +22,6 @@ public enum E_TARGET_PLATFORM
     iphone =2,
 }
 
-public enum SKILL_STATUS
-{
-    NONE = 0,//没有状态
-    PLAY_ATTACK_ANI = 1,//当前正在播放攻击动画
-};
-
 #region
 
 namespace TEngine
@@ -40,6 +34,26 @@ namespace TEngine
         MOB = 0,//小怪
         HERO,//英雄
         OTHER_PLAYER,//其他玩家
+    }
+
+    /// <summary>
+    /// Compared with PlayerDB.m_nNpcType, an int, so these are int constants.
+    /// </summary>
+    public class NPCType
+    {
+        public const int MOB_TYPE_MELEE = 0;//近战
+        public const int MOB_TYPE_RANGE = 1;//远程
+        public const int MOB_TYPE_HERO = 2;//英雄
+        public const int MOB_TYPE_BUILD = 3;//建筑
+    }
+
+    /// <summary>
+    /// Camps of MOBDB's table, passed to IApi.IsCurCamp as int.
+    /// </summary>
+    public class E_CAMP
+    {
+        public const int MINE = 1;//玩家的鱼
+        public const int ENEMY = 4;//主动攻击的鱼
     }
 
     public enum E_AI_PLAY_ANI

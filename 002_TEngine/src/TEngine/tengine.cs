@@ -1,5 +1,4 @@
 using UnityEngine;
-using LuaInterface;
 namespace TEngine
 {
     public class tengine
@@ -36,6 +35,9 @@ namespace TEngine
             m_pConfigFileManager.PrepareFiles(p);
 
             m_dbMgr.LoadDbConfig("db0.db3");
+
+            m_skill_lib = new SkillLib();
+            m_skill_lib.LoadConfig();
 
             m_sceneManager = new CSceneManager();
         }

@@ -1,0 +1,44 @@
+using System;
+using System.IO;
+using Microsoft.Data.Sqlite;
+using TEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// The engine keeps its databases in statics, so every test shares one world: db3 files made from
+/// 001_game/data/*.sql in a temp folder, opened once by tengine.Start.
+/// </summary>
+public static class TestWorld
+{
+    static string m_szDir;
+
+    public static string Dir
+    {
+        get
+        {
+            if (m_szDir == null)
+            {
+                m_szDir = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(m_szDir);
+                string root = AppContext.BaseDirectory;
+                while (!File.Exists(Path.Combine(root, "Game.sln")))
+                    root = Path.GetDirectoryName(root);
+                foreach (string sql in Directory.GetFiles(Path.Combine(root, "001_game", "data"), "*.sql"))
+                {
+                    using (SqliteConnection db = new SqliteConnection("Data Source=" + Path.Combine(m_szDir, Path.GetFileNameWithoutExtension(sql) + ".db3")))
+                    {
+                        db.Open();
+                        SqliteCommand cmd = db.CreateCommand();
+                        cmd.CommandText = File.ReadAllText(sql);
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                Directory.SetCurrentDirectory(m_szDir);
+                tengine.Start(E_TARGET_PLATFORM.windows);
+            }
+            return m_szDir;
+        }
+    }
+}
