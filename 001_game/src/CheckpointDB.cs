@@ -28,7 +28,7 @@ public class CheckpointsData
 /// <summary>
 /// 章节数据
 /// </summary>
-public class Checkpoint_Data
+public partial class Checkpoint_Data
 {
     /// <summary>
     /// 章节数

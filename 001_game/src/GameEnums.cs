@@ -37,3 +37,23 @@ public enum E_Currency
     E_GoldCOINS = 2,
     E_Diamond = 3,
 }
+
+/// <summary>
+/// 地图NPC类型，MOBDB 的 npc 类型列：玩家的鱼为 1，其他鱼为 3
+/// </summary>
+public enum EmMapNpcType
+{
+    NPC_Fish1V1 = 1,
+    NPC_SmallFish = 2,
+    NPC_Fish1V2 = 3,
+    NPC_Transport = 4,
+    NPC_Collect = 5,
+    NPC_Fish1V3 = 6,
+}
+
+/// <summary>
+/// 成就状态
+/// </summary>
+public enum AchievementStatributes
+{
+}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
-using GameProtocol;
 using DLogic;
 using TEngine;
 

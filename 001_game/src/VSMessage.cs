@@ -1,6 +1,5 @@
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
-using GameProtocol;
 
 /// <summary>
 /// 消息包类

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Collections;
-using GameProtocol;
 using DLogic;
 using TEngine;
 public struct BackpackData

@@ -1,18 +1,18 @@
 using System;
 using System.IO;
 using Microsoft.Data.Sqlite;
-using TEngine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// The engine keeps its databases in statics, so every test shares one world: db3 files made from
-/// 001_game/data/*.sql in a temp folder, opened once by tengine.Start.
+/// The engine and the local server keep their state in statics, so every test shares one world:
+/// db3 files made from 001_game/data/*.sql in a temp folder, and the game started once by GameMain.
 /// </summary>
 public static class TestWorld
 {
     static string m_szDir;
+    public static GameMain Game;
 
     public static string Dir
     {
@@ -36,7 +36,8 @@ public static class TestWorld
                     }
                 }
                 Directory.SetCurrentDirectory(m_szDir);
-                tengine.Start(E_TARGET_PLATFORM.windows);
+                Game = new GameMain();
+                Game.Start();
             }
             return m_szDir;
         }
