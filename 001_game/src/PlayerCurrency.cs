@@ -47,6 +47,7 @@ public class PlayerCurrency
             m_currency[key] = num + value;
         else
             m_currency.Add(key, value);
+        UpdateCurrencyDB(PlayerOid, key, m_currency[key]);
 
         if (key == E_Currency.E_Diamond)
         {
@@ -65,6 +66,7 @@ public class PlayerCurrency
         if (m_currency.TryGetValue(key, out num))
         {
             m_currency[key] = num - value;
+            UpdateCurrencyDB(PlayerOid, key, m_currency[key]);
         }
         else
         {

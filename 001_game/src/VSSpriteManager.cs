@@ -178,7 +178,7 @@ public class VSSpriteManager
             return uid;
         }
 
-        VSSprite sprite = new VSSprite();
+        VSSprite sprite = new VSPlayer();
         sprite.Setup(uid, nSummonItem, user.m_db.m_v.x, user.m_db.m_v.y, user.m_db.m_v.z, 0, true, false);
         sprite.m_db.SetOwner(nUser);
 

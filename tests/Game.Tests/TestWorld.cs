@@ -1,18 +1,20 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
-using Microsoft.Data.Sqlite;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
 /// The engine and the local server keep their state in statics, so every test shares one world:
-/// db3 files made from 001_game/data/*.sql in a temp folder, and the game started once by GameMain.
+/// the databases made by GameHost in a temp folder, the game started once by GameMain, and
+/// GameHost's client part sending the commands and decoding the replies.
 /// </summary>
 public static class TestWorld
 {
     static string m_szDir;
     public static GameMain Game;
+    public static GameClient Client;
 
     public static string Dir
     {
@@ -22,24 +24,37 @@ public static class TestWorld
             {
                 m_szDir = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
                 Directory.CreateDirectory(m_szDir);
-                string root = AppContext.BaseDirectory;
-                while (!File.Exists(Path.Combine(root, "Game.sln")))
-                    root = Path.GetDirectoryName(root);
-                foreach (string sql in Directory.GetFiles(Path.Combine(root, "001_game", "data"), "*.sql"))
-                {
-                    using (SqliteConnection db = new SqliteConnection("Data Source=" + Path.Combine(m_szDir, Path.GetFileNameWithoutExtension(sql) + ".db3")))
-                    {
-                        db.Open();
-                        SqliteCommand cmd = db.CreateCommand();
-                        cmd.CommandText = File.ReadAllText(sql);
-                        cmd.ExecuteNonQuery();
-                    }
-                }
+                Program.MakeDatabases(m_szDir);
                 Directory.SetCurrentDirectory(m_szDir);
                 Game = new GameMain();
                 Game.Start();
+                Client = new GameClient(TextWriter.Null);
             }
             return m_szDir;
         }
+    }
+
+    /// <summary>
+    /// Runs one client command and one frame; returns the replies that frame brought.
+    /// </summary>
+    public static List<object> Run(string line)
+    {
+        Assert.NotNull(Dir);
+        int nBefore = Client.m_listReply.Count;
+        Client.Command(line);
+        Game.Update();
+        return Client.m_listReply.GetRange(nBefore, Client.m_listReply.Count - nBefore);
+    }
+
+    /// <summary>
+    /// A new account with a new role, entered on map 15; returns the role's oid.
+    /// </summary>
+    public static long NewPlayer()
+    {
+        string name = "p" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        Run("login " + name);
+        long nOid = ((game.game.msginfo.S2C_RoleInfo_Msg)Run("create " + name + " 20029 1")[1]).Uniqueid;
+        Run("enter " + nOid + " 15");
+        return nOid;
     }
 }

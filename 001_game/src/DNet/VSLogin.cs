@@ -140,6 +140,7 @@ namespace DNet
             VSData data = VSData.Instance();
             int m_nLineId = data.m_nLineID;
             m_pAccountContainer.SetLoginRole(Oid);
+            smain.NetManager.SetPlayerOfMsg(Oid);
             LToCNetSend.Enter_Game_Result(m_nLineId ,10);
             smain.MapManager.LoadMap(MapId, m_nLineId);
             LToCNetSend.SendAllGameFishData();
@@ -158,6 +159,7 @@ namespace DNet
         {
             string sql = string.Format("select oid from role where account_id={0}", nAccountID);
             List<int> lsResult = TEngine.tengine.db.DBGetIntArray(10, sql);
+            m_pAccountContainer = new CAccountContainer();
             for (int i = 0; i < lsResult.Count; i++)
             {
                 m_pAccountContainer.PushRole(lsResult[i]);
