@@ -18,7 +18,8 @@ public class GameClient : AHandleBase
         + " | move <oid> <x> <y> <z> | skill|combo|summon <user> <target> <skillid> | area <user> <target> <skillid> <oid,oid,...>"
         + " | revive <user> <value> | info <oid> | sandbox | currency <oid> | topup <user> <type> <num> | exchange <user> <itemid>"
         + " | useitem <user> <itemoid> <target> | store <itemid> <housepos> | drop <user> <itemid> <housepos> <count>"
-        + " | mercenary <user> <id:x:y:z>... | callfish <id> | quit";
+        + " | mercenary <user> <id:x:y:z>... | callfish <id> | ai <oid> [melee|range|build] | hero <oid> | target <oid> | cast <skillid>"
+        + " | attack <oid> <attacker> | status <oid> <name> | tick <n> | tab <index> | quit";
 
     static readonly Dictionary<int, Type> m_mapReplyType = new Dictionary<int, Type>
     {
@@ -62,6 +63,7 @@ public class GameClient : AHandleBase
     };
 
     readonly TextWriter m_output;
+    readonly ClientApi m_api;
 
     /// <summary>
     /// Every reply received, in order, decoded.
@@ -71,9 +73,10 @@ public class GameClient : AHandleBase
     /// <summary>
     /// The game must have started: its CNetBase is the one the replies are registered with.
     /// </summary>
-    public GameClient(TextWriter output)
+    public GameClient(TextWriter output, ClientApi api)
     {
         m_output = output;
+        m_api = api;
         foreach (int id in m_mapReplyType.Keys)
             smain.m_pClientNet.RegisterMsg((short)id, this);
     }
@@ -85,6 +88,7 @@ public class GameClient : AHandleBase
         m_listReply.Add(reply);
         string name = Enum.IsDefined(typeof(MessageIDDefine), (int)msgid) ? ((MessageIDDefine)msgid).ToString() : type.Name;
         m_output.WriteLine("< " + name + Describe(reply));
+        m_api.OnServerReply(reply);
     }
 
     /// <summary>
@@ -123,7 +127,7 @@ public class GameClient : AHandleBase
     /// <summary>
     /// One command line. A bad line prints the usage and sends nothing.
     /// </summary>
-    public virtual void Command(string line)
+    public void Command(string line)
     {
         string[] a = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         try
@@ -131,13 +135,13 @@ public class GameClient : AHandleBase
             if (!SendCommand(a))
                 m_output.WriteLine(Usage);
         }
-        catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is OverflowException)
+        catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is OverflowException || e is KeyNotFoundException)
         {
             m_output.WriteLine(Usage);
         }
     }
 
-    protected virtual bool SendCommand(string[] a)
+    bool SendCommand(string[] a)
     {
         switch (a[0])
         {
@@ -214,6 +218,6 @@ public class GameClient : AHandleBase
                 Send(Net_Message.C2S_SendCallFish, new C2S_SendCallFish_Msg.Builder().SetId(int.Parse(a[1])).Build());
                 return true;
         }
-        return false;
+        return m_api.Command(a);
     }
 }

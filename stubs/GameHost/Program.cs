@@ -1,7 +1,8 @@
 // Stand-in for the host program (Unity, which is not rebuilt) and for the absent game client.
 // Unity's part: it makes the .db3 files the game reads, creates GameMain, calls Start, then
-// Update once after each command. The client's part is GameClient: one command a line from
-// standard input, each sent as one client message, every server reply printed.
+// Update once after each command. The client's part is GameClient (one command a line from
+// standard input, each sent as one client message, every server reply printed) with the IApi and
+// IPlayerNet it hands to TEngine before the game starts (ClientApi, ClientNet).
 using System;
 using System.IO;
 using Microsoft.Data.Sqlite;
@@ -33,9 +34,12 @@ public static class Program
     public static int Main(string[] args)
     {
         MakeDatabases(Directory.GetCurrentDirectory());
+        ClientApi api = new ClientApi(Console.Out);
+        TEngine.tengine.SetCoreCallBack(api);
+        TEngine.tengine.SetupNet(new ClientNet(Console.Out));
         GameMain game = new GameMain();
         game.Start();
-        GameClient client = new GameClient(Console.Out);
+        GameClient client = new GameClient(Console.Out, api);
         Console.WriteLine(GameClient.Usage);
         string line;
         while ((line = Console.ReadLine()) != null && line.Trim() != "quit")

@@ -8,13 +8,21 @@ using Xunit;
 /// <summary>
 /// The engine and the local server keep their state in statics, so every test shares one world:
 /// the databases made by GameHost in a temp folder, the game started once by GameMain, and
-/// GameHost's client part sending the commands and decoding the replies.
+/// GameHost's client part (with its IApi and IPlayerNet) sending the commands and decoding the
+/// replies.
 /// </summary>
 public static class TestWorld
 {
     static string m_szDir;
     public static GameMain Game;
     public static GameClient Client;
+    public static ClientApi Api;
+    public static StringWriter Output = new StringWriter();
+
+    /// <summary>
+    /// What the client part printed during the last Run.
+    /// </summary>
+    public static string LastOutput;
 
     public static string Dir
     {
@@ -26,9 +34,12 @@ public static class TestWorld
                 Directory.CreateDirectory(m_szDir);
                 Program.MakeDatabases(m_szDir);
                 Directory.SetCurrentDirectory(m_szDir);
+                Api = new ClientApi(Output);
+                TEngine.tengine.SetCoreCallBack(Api);
+                TEngine.tengine.SetupNet(new ClientNet(Output));
                 Game = new GameMain();
                 Game.Start();
-                Client = new GameClient(TextWriter.Null);
+                Client = new GameClient(Output, Api);
             }
             return m_szDir;
         }
@@ -41,8 +52,10 @@ public static class TestWorld
     {
         Assert.NotNull(Dir);
         int nBefore = Client.m_listReply.Count;
+        int nPrinted = Output.GetStringBuilder().Length;
         Client.Command(line);
         Game.Update();
+        LastOutput = Output.ToString().Substring(nPrinted);
         return Client.m_listReply.GetRange(nBefore, Client.m_listReply.Count - nBefore);
     }
 
