@@ -108,9 +108,9 @@ public	bool m_bPaused = false;
 
         }catch(System.Net.Sockets.SocketException e)
         {
-            // Error 10035 means a non-blocking connect is still in progress. The code waits up to
-            // 5 seconds for the socket to become writable, but returns true even after a timeout.
-            if(e.ErrorCode == 10035)
+            // WouldBlock (10035 on Windows) means a non-blocking connect is still in progress. The code
+            // waits up to 5 seconds for the socket to become writable, but returns true even after a timeout.
+            if(e.SocketErrorCode == SocketError.WouldBlock)
             {
                 if(!mclientsocket.Poll(5000000,SelectMode.SelectWrite))
                 {
