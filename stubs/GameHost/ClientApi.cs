@@ -56,12 +56,13 @@ public class ClientApi : IApi
         {
             case "ai":
             {
+                Dictionary<string, int> types = new Dictionary<string, int> { { "melee", NPCType.MOB_TYPE_MELEE }, { "range", NPCType.MOB_TYPE_RANGE }, { "build", NPCType.MOB_TYPE_BUILD } };
+                int nNpcType = types[a.Length > 2 ? a[2] : "melee"];
                 PlayerDB db = MakeDB(long.Parse(a[1]));
                 TMOB_DATA mob = MOBDB.Instance.GetMobData(db.m_nItemID);
                 AI_Data ai = AIDB.Instance.GetAIData(mob.ai);
                 db.SetAI(ai.m_ai_is_move, ai.m_ai_attack, ai.m_ai_is_chase, ai.m_ai_is_follow, ai.m_ai_is_resurrection);
-                string type = a.Length > 2 ? a[2] : "melee";
-                db.SetNpcData((int)mob.fAttack_range, type == "melee" ? NPCType.MOB_TYPE_MELEE : type == "range" ? NPCType.MOB_TYPE_RANGE : type == "build" ? NPCType.MOB_TYPE_BUILD : int.Parse(type));
+                db.SetNpcData((int)mob.fAttack_range, nNpcType);
                 AIContainer pAI = new AIContainer();
                 pAI.Setup(db.m_nOid, db, "");
                 m_mapAI[db.m_nOid] = pAI;
