@@ -35,7 +35,7 @@ public class ClientApi : IApi
     /// </summary>
     PlayerDB MakeDB(long nOid)
     {
-        VSSprite pSprite = smain.SpriteManager.GetSprite(nOid);
+        VSSprite pSprite = smain.SpriteManager.GetSprite(nOid) ?? throw new KeyNotFoundException("no sprite " + nOid);
         PlayerDB db = new PlayerDB();
         db.Reset();
         db.m_nOid = (int)nOid;

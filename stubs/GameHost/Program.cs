@@ -47,8 +47,16 @@ public static class Program
             if (line.Trim().Length == 0)
                 continue;
             Console.WriteLine("> " + line);
-            client.Command(line);
-            game.Update();
+            // As in Unity, an exception thrown in a frame is logged and the next frame runs.
+            try
+            {
+                client.Command(line);
+                game.Update();
+            }
+            catch (Exception e)
+            {
+                UnityEngine.Debug.LogError(e);
+            }
         }
         TEngine.tengine.OnClose();
         return 0;
