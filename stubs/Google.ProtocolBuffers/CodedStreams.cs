@@ -346,28 +346,30 @@ namespace Google.ProtocolBuffers
                 WriteString(fieldNumber, fieldName, value);
         }
 
-        public void WritePackedInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<int> list)
+        /// <summary>
+        /// One tag and the run's byte length, then the values with no tags of their own.
+        /// </summary>
+        void WritePacked<T>(int fieldNumber, int calculatedSize, IEnumerable<T> list, Action<T> write)
         {
             WriteTag(fieldNumber, WireType.LengthDelimited);
             WriteRawVarint64(m_output, (ulong)calculatedSize);
-            foreach (int value in list)
-                WriteInt32NoTag(value);
+            foreach (T value in list)
+                write(value);
+        }
+
+        public void WritePackedInt32Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<int> list)
+        {
+            WritePacked(fieldNumber, calculatedSize, list, WriteInt32NoTag);
         }
 
         public void WritePackedInt64Array(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<long> list)
         {
-            WriteTag(fieldNumber, WireType.LengthDelimited);
-            WriteRawVarint64(m_output, (ulong)calculatedSize);
-            foreach (long value in list)
-                WriteInt64NoTag(value);
+            WritePacked(fieldNumber, calculatedSize, list, WriteInt64NoTag);
         }
 
         public void WritePackedFloatArray(int fieldNumber, string fieldName, int calculatedSize, IEnumerable<float> list)
         {
-            WriteTag(fieldNumber, WireType.LengthDelimited);
-            WriteRawVarint64(m_output, (ulong)calculatedSize);
-            foreach (float value in list)
-                WriteFloatNoTag(value);
+            WritePacked(fieldNumber, calculatedSize, list, WriteFloatNoTag);
         }
 
         public static int ComputeRawVarint64Size(ulong value)
