@@ -110,6 +110,7 @@ public class AttackStatus : AIStatus
     public void DoEnterAsHero()
     {
         m_Time = 1;
+        m_fSpeedTime = m_Time;
         tengine.api.SetSelectOjb(m_nOid, m_db.Attacker);
         SetDefaultSkill(m_db.m_nSkill1);
     }
@@ -204,8 +205,8 @@ public class AttackStatus : AIStatus
         }
     }
     public void DoUpdateAsHero(float dt) {
-        // m_Time is set to 1 only on hero entry. After the countdown goes below zero, "move" is
-        // requested, but the rest of this frame still runs.
+        // m_Time is set to 1 only on hero entry, and the countdown starts from it. After the countdown
+        // goes below zero, "move" is requested, but the rest of this frame still runs.
         if (m_Time > 0)
         {
             m_fSpeedTime -= dt;

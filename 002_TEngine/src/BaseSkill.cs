@@ -42,11 +42,11 @@ public class BaseSkill
     public int m_nSummonedOid = 0;
 
     /// <summary>
-    /// Each value set here is used by one Release only, which resets it to 0.
+    /// The damage set here is used by one Release only, which resets it to 0.
     /// </summary>
     public void SetDamage(int damage,int nDamageType)
     {
-        m_nDamageType = 0;
+        m_nDamageType = nDamageType;
         mDamage = damage;
     }
 
@@ -103,7 +103,7 @@ public class BaseSkill
 
         // For example, fAllAniTime 1.5 with dt 0.5 calls EndSkill on the third Update (1.0, then
         // 0.5, then 0.0).
-        if (m_fAllAniLife >= 0.0f)
+        if (m_fAllAniLife > 0.0f)
         {
             m_fAllAniLife -= dt;
             if (m_fAllAniLife <= 0.0f)

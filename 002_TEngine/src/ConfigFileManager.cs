@@ -136,8 +136,8 @@ public class ConfigFileManager
     }
 
     /// <summary>
-    /// Copies only when the work file is missing, so an existing copy is never refreshed. Always
-    /// returns true.
+    /// Copies only when the work file is missing, so an existing copy is never refreshed. Returns
+    /// false, writing nothing, when the package gives no bytes.
     /// </summary>
     public bool CopyToAndroidWorkDirFromApk(string dir, string p)
     {
@@ -154,11 +154,11 @@ public class ConfigFileManager
             {
                 //循环等待,读取
             }
-            // An empty read is logged and still written. As the file then exists, later calls skip
-            // it.
+            // An empty read is logged and not written, so a later call tries again.
             if(data.bytes.Length==0)
             {
                 MyDebug.LogError("cannot load " + datapath);
+                return false;
             }
             File.WriteAllBytes(workPath, data.bytes); //write
             return true;

@@ -150,7 +150,7 @@ public class HttpLog
     {
         if (!m_bEnable)
             return;
-        string url = string.Format("{0}?name={1}&type={2}", m_szIP, szLog, szType);
+        string url = string.Format("{0}?name={1}&type={2}", m_szIP, System.Uri.EscapeDataString(szLog), System.Uri.EscapeDataString(szType));
         CookieCollection cookies = new CookieCollection();
         using (HttpWebResponse pr = CreateGetHttpResponse(url, null, null, cookies))
         {

@@ -48,7 +48,8 @@ public class SkillContainer
     }
     /// <summary>
     /// Only two skill slots exist: the default skill and m_skill2. Any other ID is loaded into
-    /// m_skill2, replacing whatever it held.
+    /// m_skill2, replacing whatever it held, unless m_skill2 is playing: then the ID gets a skill
+    /// of its own.
     /// </summary>
     public BaseSkill GetSkill(int nSkillID)
     {
@@ -57,6 +58,13 @@ public class SkillContainer
             return m_pDefaultSkill;
         if (m_skill2.m_nSkillID == nSkillID)
             return m_skill2;
+        if (m_pUsingSkill == m_skill2)
+        {
+            BaseSkill pSkill = new BaseSkill();
+            pSkill.SetupDB(m_db);
+            pSkill.SetupSkill(nSkillID);
+            return pSkill;
+        }
 
         m_skill2.SetupSkill(nSkillID);
         return m_skill2;

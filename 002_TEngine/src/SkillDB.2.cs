@@ -140,11 +140,10 @@ public class SkillLib
             Debug.Log("load skill config id=" + id);
                 List<object> result = tengine.db.GetObjects(0, sql, 30);
                 
-                // An empty row stops the whole load, not just this ID, so later IDs are never
-                // added.
+                // An empty row skips only this ID, which keeps its default-filled entry.
                 if (result.Count == 0)
                 {
-                    return;
+                    continue;
                 }
 
                 int field_id = 0;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 
@@ -44,19 +45,19 @@ public  class SkillDB
         skillData.nID =  Convert.ToInt32( dataArray[0]);
         skillData.sChnName = dataArray[1];
         skillData.sIcon = dataArray[2];
-        skillData.fAllAniTime = Convert.ToSingle(dataArray[3]);
-        skillData.fRange  = Convert.ToSingle(dataArray[4]);
+        skillData.fAllAniTime = Convert.ToSingle(dataArray[3], CultureInfo.InvariantCulture);
+        skillData.fRange  = Convert.ToSingle(dataArray[4], CultureInfo.InvariantCulture);
         skillData.fHurt = Convert.ToInt32(dataArray[5]);
-        skillData.fCD = Convert.ToSingle(dataArray[6]);
-        skillData.fAffectRange = Convert.ToSingle(dataArray[7]);
+        skillData.fCD = Convert.ToSingle(dataArray[6], CultureInfo.InvariantCulture);
+        skillData.fAffectRange = Convert.ToSingle(dataArray[7], CultureInfo.InvariantCulture);
         skillData.sRelease_ani = dataArray[8];
-        skillData.fRelease_time = Convert.ToSingle(dataArray[9]);
+        skillData.fRelease_time = Convert.ToSingle(dataArray[9], CultureInfo.InvariantCulture);
         skillData.nAffect_target = Convert.ToInt32(dataArray[10]);
         skillData.nAffect_num = Convert.ToInt32(dataArray[11]);
         skillData.sHitEffect = dataArray[12];
-        skillData.fHitEffectTime = Convert.ToSingle(dataArray[13]);
+        skillData.fHitEffectTime = Convert.ToSingle(dataArray[13], CultureInfo.InvariantCulture);
         skillData.sReleaseEffect = dataArray[14];
-        skillData.fReleaseEffectLife = Convert.ToSingle(dataArray[15]);
+        skillData.fReleaseEffectLife = Convert.ToSingle(dataArray[15], CultureInfo.InvariantCulture);
         skillData.nAddBuff = Convert.ToInt32(dataArray[16]);
 
         // When an id is already present, the first record is kept and the later one is silently

@@ -91,6 +91,51 @@ public class ClientPartTests
         TestWorld.Run("tick 3");
         Assert.Contains("EndSkill " + nHero + " 10", TestWorld.LastOutput);
         Assert.Null(pContainer.m_pUsingSkill);
+
+        // The damage type of a reply goes with the bullet.
+        pContainer.UseSkillServerReply(10, 1510007, 0, 2);
+        TestWorld.Run("tick 1");
+        Assert.Contains("SendBullit " + nHero + " 1510007 10 100000 2", TestWorld.LastOutput);
+    }
+
+    [Fact]
+    public void ASkillAskedForWhileTheSecondSkillPlaysIsQueuedAndLeavesItAlone()
+    {
+        long nHero = TestWorld.NewPlayer();
+        TestWorld.Run("hero " + nHero);
+        TestWorld.Run("ai 1510007");
+        TestWorld.Run("target 1510007");
+        SkillContainer pContainer = TestWorld.Api.m_mapSkill[nHero];
+        pContainer.AddSkill(11);
+        pContainer.AddSkill(12);
+        TestWorld.Run("cast 11");
+        Assert.Same(pContainer.m_skill2, pContainer.m_pUsingSkill);
+        Assert.Empty(TestWorld.Run("cast 12"));
+        Assert.Equal(11, pContainer.m_skill2.m_nSkillID);
+        Assert.Equal(12, pContainer.m_nWaittingSkill);
+    }
+
+    [Fact]
+    public void HeroAttackLastsOneSecondThenMoves()
+    {
+        long nHero = TestWorld.NewPlayer();
+        TestWorld.Run("hero " + nHero);
+        PlayerDB db = TestWorld.Api.m_mapDB[nHero];
+        AIContainer pAI = new AIContainer();
+        pAI.Setup(db.m_nOid, db, "");
+        TestWorld.Api.m_mapAI[nHero] = pAI;
+        try
+        {
+            TestWorld.Run("attack " + nHero + " 1510007");
+            TestWorld.Run("tick 1");
+            Assert.True(In(nHero, "attack"));
+            TestWorld.Run("tick 30");
+            Assert.True(In(nHero, "move"));
+        }
+        finally
+        {
+            TestWorld.Api.m_mapAI.Remove(nHero);
+        }
     }
 
     [Fact]
