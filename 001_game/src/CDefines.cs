@@ -4,12 +4,11 @@ public class CDefines
 {
 	/// <summary>
 	/// Packs an instance counter and an item id; item ids must stay below 1000000. For example, 3
-	/// and 11001 give 3011001. The multiplication is done in int before widening to long, so
-	/// nCurrentID above 2147 overflows.
+	/// and 11001 give 3011001. The multiplication is done in long.
 	/// </summary>
 	public static long CreateItemOid(int nCurrentID, int nItemID)
 	{
-		return nCurrentID*1000000 + nItemID;
+		return (long)nCurrentID*1000000 + nItemID;
 	}
 
 	public static long GetItemID(long nItemOid)

@@ -109,13 +109,14 @@ public	bool m_bPaused = false;
         }catch(System.Net.Sockets.SocketException e)
         {
             // WouldBlock (10035 on Windows) means a non-blocking connect is still in progress. The code
-            // waits up to 5 seconds for the socket to become writable, but returns true even after a timeout.
+            // waits up to 5 seconds for the socket to become writable; a timeout closes it and returns false.
             if(e.SocketErrorCode == SocketError.WouldBlock)
             {
                 if(!mclientsocket.Poll(5000000,SelectMode.SelectWrite))
                 {
                     mclientsocket.Close();
 					UnityEngine.Debug.LogError("连接服务器超时,请重新连接！！！");
+					return false;
                 }
                 return true;
             }

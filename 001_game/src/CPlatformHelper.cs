@@ -16,10 +16,10 @@ public class CPlatformHelper
 	public void Init( E_TARGET_PLATFORM ePlatform )
 	{
         m_ePlatform = ePlatform;
-        // A data path containing "/data" anywhere marks an Android device. This affects only
+        // A data path starting with "/data" marks an Android device. This affects only
         // GetScenePath.
         int nIndex = Application.dataPath.IndexOf("/data");
-        if (nIndex < 0)
+        if (nIndex != 0)
         {
             m_bAndroidMachine = false;
         }

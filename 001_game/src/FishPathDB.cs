@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 public class FishPath_Data
 {
@@ -48,11 +49,10 @@ public class FishPathDB
         string[] szItems = szData.Split(',');
         int nCheckpointID = Convert.ToInt32(szItems[0]);
         int nPathID = Convert.ToInt32(szItems[1]);
-        // Convert.ToSingle uses the current culture, so a locale with ',' as the decimal separator
-        // misreads "-37.39".
-        float fX = Convert.ToSingle(szItems[2]);
-        float fY = Convert.ToSingle(szItems[3]);
-        float fZ = Convert.ToSingle(szItems[4]);
+        // Decimals are written with '.', whatever the current culture.
+        float fX = Convert.ToSingle(szItems[2], CultureInfo.InvariantCulture);
+        float fY = Convert.ToSingle(szItems[3], CultureInfo.InvariantCulture);
+        float fZ = Convert.ToSingle(szItems[4], CultureInfo.InvariantCulture);
         Vector3 tPath = new Vector3(fX, fY, fZ);
 
         FishPath_Data tData = null;

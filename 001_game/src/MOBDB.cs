@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -43,14 +44,13 @@ public class MOBDB
         temp.mNpcType = Convert.ToInt32(tempATable[2]);
         temp.mCamps = Convert.ToInt32(tempATable[3]);
         temp.mWeight = Convert.ToInt32(tempATable[4]);
-        // Convert.ToSingle uses the current culture, so "1.5" parses only where '.' is the decimal
-        // separator.
-        temp.fAttack_range = Convert.ToSingle(tempATable[5]);
-        temp.mViewRange = Convert.ToSingle(tempATable[6]);
+        // Decimals are written with '.', whatever the current culture.
+        temp.fAttack_range = Convert.ToSingle(tempATable[5], CultureInfo.InvariantCulture);
+        temp.mViewRange = Convert.ToSingle(tempATable[6], CultureInfo.InvariantCulture);
         temp.m_nSkill1 = Convert.ToInt32(tempATable[7]);
-        temp.reliveTime = Convert.ToSingle(tempATable[8]);
+        temp.reliveTime = Convert.ToSingle(tempATable[8], CultureInfo.InvariantCulture);
         temp.resDir = tempATable[9];
-        temp.mSpeed = Convert.ToSingle(tempATable[10]);
+        temp.mSpeed = Convert.ToSingle(tempATable[10], CultureInfo.InvariantCulture);
         temp.ai = tempATable[11];
         temp.m_AddExp = Convert.ToInt32(tempATable[12]);
 

@@ -192,19 +192,10 @@ public class PlayerCurrency
     public void CurrencyExchange(int itemID)
     {
         
-        //检查money是否足够 不够就退出
         StoreData storeItem = StoreLib.Instance().GetStoreItem(itemID);
         if (storeItem == null)
             return;
 
-        if (IsCurrencyEnough(storeItem.m_price, (E_Currency)storeItem.m_priceType))
-        {
-            DeductCurrency((E_Currency)storeItem.m_priceType, storeItem.m_price);
-        }
-        else
-        {
-            return;
-        }
         //使用 物品
 
         CBaseItem basPrefab = ItemDB.Instance.GetItemData(itemID);
@@ -221,6 +212,15 @@ public class PlayerCurrency
         //加上货币
         int currencyType = int.Parse(strArrary[1]);
         long count = int.Parse(strArrary[2]);
+        //检查money是否足够 不够就退出
+        if (IsCurrencyEnough(storeItem.m_price, (E_Currency)storeItem.m_priceType))
+        {
+            DeductCurrency((E_Currency)storeItem.m_priceType, storeItem.m_price);
+        }
+        else
+        {
+            return;
+        }
         AddCurrency((E_Currency)currencyType, count);
         UpdateCCurrecyNum(0);//不是登陆 更新
 

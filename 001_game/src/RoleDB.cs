@@ -126,8 +126,8 @@ public class RoleDB
 
         tAccount_Data.nAccountId = Convert.ToInt32(szItems[0]);
         tAccount_Data.lOid = Convert.ToInt64(szItems[1]);
-        tAccount_Data.sName = szItems[1];
-        tAccount_Data.nLeve = Convert.ToInt32(szItems[0]);
+        tAccount_Data.sName = szItems[2];
+        tAccount_Data.nLeve = Convert.ToInt32(szItems[3]);
 
         // A duplicate oid throws ArgumentException.
         aiData.Add(tAccount_Data.lOid, tAccount_Data);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Xunit;
 
@@ -78,6 +79,26 @@ public class DataTableTests
     }
 
     [Fact]
+    public void DecimalsReadTheSameWhateverTheCulture()
+    {
+        CultureInfo old = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            MOBDB.Instance.AddData("90002,别的,3,1,1,2.5,1,1,1,x,1,ai_tower,1");
+            Assert.Equal(2.5f, MOBDB.Instance.GetMobData(90002).fAttack_range);
+            SkillDB.Instance.AddData("90,别的,Ta,0.5,1,1,0.0,0.0,attack,0.0,0,1,x,5,0,0,0");
+            Assert.Equal(0.5f, SkillDB.Instance.GetMobData(90).fAllAniTime);
+            FishPathDB.Instance.AddData("9,1,-37.39,45.7,-45.0");
+            Assert.Equal(-37.39f, FishPathDB.Instance.GetMobData(9).path[1][0].x);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = old;
+        }
+    }
+
+    [Fact]
     public void CheckpointsKeepTheirGoalsAndRefuseARepeatedId()
     {
         Checkpoint_Data pData = CheckpointDB.Instance.GetCheckpointData(5);
@@ -133,8 +154,10 @@ public class DataTableTests
         Assert.Empty(RoleDB.Instance.aiData);
         AccountDB.Instance.AddData("1,alice,pw,100000001");
         Assert.Equal("alice", AccountDB.Instance.GetAccountData(100000001).sAccount);
-        RoleDB.Instance.AddData("7,100000009");
+        RoleDB.Instance.AddData("7,100000009,Nemo,5");
         Assert.Equal(100000009, RoleDB.Instance.GetMaxOid());
+        Assert.Equal("Nemo", RoleDB.Instance.GetRoleData(100000009).sName);
+        Assert.Equal(5, RoleDB.Instance.GetRoleData(100000009).nLeve);
         CurrencyDB.Instance.AddData("100000001,1,2,3");
         Assert.Equal(3, CurrencyDB.Instance.GetRoleCurrencyData(100000001).lCurrency3);
         Assert.Throws<OverflowException>(() => CurrencyDB.Instance.AddData("100000002,3000000000,0,0"));
@@ -145,6 +168,7 @@ public class DataTableTests
     {
         Assert.Equal(3011001, CDefines.CreateItemOid(3, 11001));
         Assert.Equal(11001, CDefines.GetItemID(3011001));
+        Assert.Equal(3000011001, CDefines.CreateItemOid(3000, 11001));
         Assert.Equal(12020035, CDefines.CreateItemPos(1.25f, 2f, 3.5f));
         UnityEngine.Vector3 v = CDefines.GetVector3FromPos(12020035);
         Assert.Equal(1.2f, v.x, 4);

@@ -162,24 +162,55 @@ public class LibraryTests
         return rets;
     }
 
-    [Fact]
-    public void RemoteModeFramesMessagesOverTcp()
+    /// <summary>
+    /// A listener on 127.0.0.1 at a port InitNet can take, which takes it as a short.
+    /// </summary>
+    static TcpListener ShortPortListener(int backlog)
     {
-        CNetBase net = DNet.smain.m_pClientNet;
-        // InitNet takes the port as a short.
         TcpListener server = null;
         for (int port = 21000; server == null; port++)
         {
             try
             {
                 server = new TcpListener(IPAddress.Loopback, port);
-                server.Start();
+                server.Start(backlog);
             }
             catch (SocketException)
             {
                 server = null;
             }
         }
+        return server;
+    }
+
+    [Fact]
+    public void RemoteModeConnectThatTimesOutFails()
+    {
+        CNetBase net = DNet.smain.m_pClientNet;
+        // The queue of a listener with backlog 0 holds one connection; the next one is not answered.
+        TcpListener server = ShortPortListener(0);
+        short port = (short)((IPEndPoint)server.LocalEndpoint).Port;
+        using (TcpClient first = new TcpClient())
+        {
+            try
+            {
+                first.Connect(IPAddress.Loopback, port);
+                net.SetUseLocalServer(false);
+                Assert.False(net.InitNet("127.0.0.1", port));
+            }
+            finally
+            {
+                server.Stop();
+                net.SetUseLocalServer(true);
+            }
+        }
+    }
+
+    [Fact]
+    public void RemoteModeFramesMessagesOverTcp()
+    {
+        CNetBase net = DNet.smain.m_pClientNet;
+        TcpListener server = ShortPortListener(int.MaxValue);
         try
         {
             net.SetUseLocalServer(false);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using game.game.msginfo;
 using TEngine;
@@ -29,11 +30,23 @@ public class LocalServerTests
         Assert.Equal(1, One<S2C_Login_Result_Msg>(replies).Ret);
         Assert.Single(replies.OfType<S2C_NonRole_Msg>());
 
-        CDBWorker.Instance.CreateRole(CDBWorker.GetAccountID(account), NewName(), 15, 1, 20029, 1);
+        int nAccount = CDBWorker.GetAccountID(account);
+        string first = NewName(), second = NewName();
+        long nFirst = CDBWorker.Instance.CreateRole(nAccount, first, 15, 1, 20029, 1);
         replies = TestWorld.Run("login " + account);
-        Assert.Single(replies.OfType<S2C_Role_Msg>());
+        S2C_Role_Msg role = One<S2C_Role_Msg>(replies);
+        Assert.Equal(nFirst, role.Uniqueid);
+        Assert.Equal(first, role.Name);
+        Assert.Equal(nFirst, One<S2C_RoleInfo_Msg>(replies).Uniqueid);
         Assert.Equal(100, One<S2C_RoleInfo_Msg>(replies).Curlv);
         Assert.Empty(replies.OfType<S2C_NonRole_Msg>());
+
+        // Each role of the account under its own name, and logging in makes no role.
+        CDBWorker.Instance.CreateRole(nAccount, second, 15, 1, 20029, 1);
+        replies = TestWorld.Run("login " + account);
+        Assert.Equal(new[] { first, second }, replies.OfType<S2C_Role_Msg>().Select(r => r.Name));
+        Assert.Equal(nFirst, One<S2C_RoleInfo_Msg>(replies).Uniqueid);
+        Assert.Equal(2, tengine.db.DBGetInt(10, "select count(*) from role where account_id=" + nAccount));
     }
 
     [Fact]
@@ -97,15 +110,50 @@ public class LocalServerTests
         S2C_Player_BroadCast_Skill_Msg broadcast = One<S2C_Player_BroadCast_Skill_Msg>(replies);
         Assert.Equal(1510007, broadcast.Targetid);
         Assert.Equal(100000, broadcast.Hurt);
+
+        // A fish's bite takes the player's weight, not its own: 1000 outweighs the player's 100.
+        Skill_Data pSkill = SkillDB.Instance.GetMobData(12);
+        pSkill.fHurt = 1000;
+        try
+        {
+            Assert.Equal(0, One<S2C_DropExp_Msg>(TestWorld.Run("skill 1510005 " + nOid + " 12")).Curexp);
+        }
+        finally
+        {
+            pSkill.fHurt = 0;
+        }
     }
 
     [Fact]
-    public void ComboSkillHitsTwice()
+    public void ComboSkillHitsTwiceAndRewardsTheKillOnce()
     {
         long nOid = TestWorld.NewPlayer();
-        S2C_Player_BroadCast_ComboSkill_Msg broadcast = One<S2C_Player_BroadCast_ComboSkill_Msg>(TestWorld.Run("combo " + nOid + " 1510001 10"));
+        TextWriter oldError = Console.Error;
+        StringWriter log = new StringWriter();
+        Console.SetError(log);
+        S2C_Player_BroadCast_ComboSkill_Msg broadcast;
+        try
+        {
+            broadcast = One<S2C_Player_BroadCast_ComboSkill_Msg>(TestWorld.Run("combo " + nOid + " 1510001 10"));
+        }
+        finally
+        {
+            Console.SetError(oldError);
+        }
         Assert.Equal(6, broadcast.ResultCount);
         Assert.Equal(new[] { 0, 100000 }, broadcast.ResultList.Take(2));
+        // Each drop logs one line.
+        Assert.Single(log.ToString().Split('\n'), l => l.Contains("掉落了"));
+    }
+
+    [Fact]
+    public void MercenaryWhoseMasterIsGoneStillFinishesItsSkills()
+    {
+        TestWorld.NewPlayer();
+        MOBDB.Instance.AddData("90001,佣兵,6,1,100,1,1,10,7,,6,ai_no_attack,1");
+        long nMercenary = One<S2C_MercenaryLoaded_Msg>(TestWorld.Run("mercenary 0 90001:1:2:3")).GetOid(0);
+        Assert.Single(TestWorld.Run("combo " + nMercenary + " 1510001 10").OfType<S2C_Player_BroadCast_ComboSkill_Msg>());
+        Assert.Single(TestWorld.Run("area " + nMercenary + " 1510001 10 1510001").OfType<S2C_Player_BroadCast_AreaSkill_Msg>());
     }
 
     [Fact]
@@ -171,9 +219,9 @@ public class LocalServerTests
         Assert.Equal(new long[] { 2, nBefore + 500 }, topup.CurrecylistList.Skip(2).Take(2));
         Assert.Equal(1, tengine.db.DBGetInt(10, "select count(*) from currency where currency2=" + (nBefore + 500)));
 
-        // 11001 costs 10 of currency 2.
-        TestWorld.Run("exchange " + nOid + " 11001");
-        Assert.Equal(1, tengine.db.DBGetInt(10, "select count(*) from currency where currency2=" + (nBefore + 490)));
+        // 11001 costs 10 of currency 2, but its use script grants no currency: nothing is taken.
+        Assert.Empty(TestWorld.Run("exchange " + nOid + " 11001"));
+        Assert.Equal(1, tengine.db.DBGetInt(10, "select count(*) from currency where currency2=" + (nBefore + 500)));
     }
 
     [Fact]

@@ -149,7 +149,7 @@ namespace DNet
 
             if (pPlayerItemData.mNpcType == (int)EmMapNpcType.NPC_Fish1V2 && pTargetItemData.mNpcType == (int)EmMapNpcType.NPC_Fish1V1)
             {
-                int nweight = pSprite.m_fishData.GetWeight();
+                int nweight = pTargetSprite.m_fishData.GetWeight();
                 nweight -= (int)pSkillData.fHurt;
                 if (nweight <= 0)
                 {
@@ -182,6 +182,7 @@ namespace DNet
                 return;
             }
             Skill_Data pSkillData = SkillDB.Instance.GetMobData(skillid);//获取技能数据
+            if (null == pSkillData) return;
             VSPlayer pTargetSprite = smain.SpriteManager.GetPlayer(targetid);
             if (pTargetSprite == null)
             {
@@ -206,7 +207,7 @@ namespace DNet
                 Lsitem.Add(addtype);
                 Lsitem.Add(dealHurt);
                 Lsitem.Add((int)pTargetSprite.m_db.GetHp());
-                if (pTargetSprite.m_db.GetHp() <= 0)
+                if (pTargetSprite.m_db.GetHp() <= 0 && OldHp > 0)
                 {
                     TMOB_DATA pPlayerItemData = MOBDB.Instance.GetMobData(pSprite.m_db.m_nItemID);
                     TMOB_DATA pTargetItemData = MOBDB.Instance.GetMobData(pTargetSprite.m_db.m_nItemID);
@@ -230,12 +231,13 @@ namespace DNet
                             {
                                     Debug.LogError("没有找到当前佣兵的主人 当前佣兵OID:"+ userid+ "当前佣兵的主人OID:" + pSprite.m_db.m_masterOid);
                             }
-
-
-                            TMOB_DATA pMobData1 = MOBDB.Instance.GetMobData(Player.m_db.m_nItemID);
-                            Player.AddExp((int)pTargetSprite.m_db.m_dropExp);
-                            //经验掉落
-                            pSprite.SendDrop(pSprite.m_db.m_masterOid);
+                            else
+                            {
+                                TMOB_DATA pMobData1 = MOBDB.Instance.GetMobData(Player.m_db.m_nItemID);
+                                Player.AddExp((int)pTargetSprite.m_db.m_dropExp);
+                                //经验掉落
+                                Player.SendDrop(pSprite.m_db.m_masterOid);
+                            }
                         }
                     }
                 }
@@ -262,6 +264,7 @@ namespace DNet
             if (pSprite == null)
             {
                 Debug.LogError("OnUseSkill failed! cannot get player");
+                return;
             }
 
             Skill_Data pSkillData = SkillDB.Instance.GetMobData(skillid);//获取技能数据
@@ -297,6 +300,7 @@ namespace DNet
             }
 
             Skill_Data pSkillData = SkillDB.Instance.GetMobData(skillid);//获取技能数据
+            if (null == pSkillData) return;
 
             List<Int64> Lsitem = new List<Int64>();
             for (int i = 0; i < TargetList.Count; i++)
@@ -347,9 +351,12 @@ namespace DNet
                             {
                                 Debug.LogError("没有找到当前佣兵的主人 当前佣兵OID:" + userid + "当前佣兵的主人OID:" + pPlayer.m_db.m_masterOid);
                             }
-                            Player.AddExp((int)pTarget.m_db.m_dropExp);
-                            Player.SendDrop(pPlayer.m_db.m_masterOid);
-                            pTarget.m_db.SetHp(0);
+                            else
+                            {
+                                Player.AddExp((int)pTarget.m_db.m_dropExp);
+                                Player.SendDrop(pPlayer.m_db.m_masterOid);
+                                pTarget.m_db.SetHp(0);
+                            }
                         }
                     }
                 }
@@ -492,6 +499,7 @@ namespace DNet
             game.game.msginfo.C2S_SendCallFish_Msg oMsg = game.game.msginfo.C2S_SendCallFish_Msg.ParseFrom(msg);
             int nId = oMsg.Id;
             TMOB_DATA pItemData = MOBDB.Instance.GetMobData(nId); 
+            if (null == pItemData) return;
             Int64 Oid = smain.Data.m_nMapID * 100000 + smain.MapManager.GetMaxid() + smain.Data.m_nLineID * 10000;
             smain.SpriteManager.CLoadSprite(Oid, nId, 0, 0, 0, 0, true, pItemData.mWeight);         
             LToCNetSend.S2C_SendCallFish_Msg(Oid, nId);         

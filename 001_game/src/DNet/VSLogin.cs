@@ -60,9 +60,8 @@ namespace DNet
 
             if (!m_pAccountContainer.bNoneRole())
             {
-                int defualt_mapid = 15;
-                Int64 InstanceOid = smain.DBWorker.CreateRole(m_pAccountContainer.m_nAccountID, oMsg.Name.ToString(),defualt_mapid, 1, 20029, 1);// 固定一个人物数据
-                LToCNetSend.SendLoginRole(nAccountID, 1,1, 1, "",1);
+                Int64 InstanceOid = m_pAccountContainer.m_nOid[0];// 账号的第一个角色
+                SendRoles(nAccountID);
                 LToCNetSend.EnterGameRoleInfo(InstanceOid);
             }
             else
@@ -85,7 +84,7 @@ namespace DNet
                 int level = lsResult[i * 5 + 3];
                 int Vocation = lsResult[i * 5 + 4];
 
-                string sqlserver = string.Format("select name  from role where account_id={0}", nAccountID);
+                string sqlserver = string.Format("select name  from role where oid={0}", oid);
                 string Playername = TEngine.tengine.db.DBGetStr(10, sqlserver);
 
                 LToCNetSend.SendLoginRole(oid, region, server, level, Playername,Vocation);
