@@ -96,16 +96,9 @@ public class ClientPartTests
         pContainer.UseSkillServerReply(10, 1510007, 0, 2);
         TestWorld.Run("tick 1");
         Assert.Contains("SendBullit " + nHero + " 1510007 10 100000 2", TestWorld.LastOutput);
-    }
 
-    [Fact]
-    public void ASkillAskedForWhileTheSecondSkillPlaysIsQueuedAndLeavesItAlone()
-    {
-        long nHero = TestWorld.NewPlayer();
-        TestWorld.Run("hero " + nHero);
-        TestWorld.Run("ai 1510007");
-        TestWorld.Run("target 1510007");
-        SkillContainer pContainer = TestWorld.Api.m_mapSkill[nHero];
+        // A skill asked for while the second skill plays is queued and leaves that one alone.
+        TestWorld.Run("tick 3");
         pContainer.AddSkill(11);
         pContainer.AddSkill(12);
         TestWorld.Run("cast 11");
