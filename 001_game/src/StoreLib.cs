@@ -140,7 +140,7 @@ public class StoreLib
     {
         foreach (KeyValuePair<int, StoreData> kep in storeAllData)
         {
-            if (kep.Value.m_isMall == 1)
+            if (kep.Value.m_isMall == 1 && kep.Value.m_storeType == titleType)
             {
                 if (kep.Value.m_pos == pos)
                 {

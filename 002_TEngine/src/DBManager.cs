@@ -31,7 +31,7 @@ public class DBManager
         // Each row names another database file and the id it is registered under. This lets
         // databases be added without recompiling.
         string sqlStr = "select id,path from load_db_list";
-        IDataReader pReader = DoSql(m_config, sqlStr);
+        using IDataReader pReader = DoSql(m_config, sqlStr);
         while (pReader.Read())
         {
             int nID = pReader.GetInt32(0);
@@ -68,7 +68,7 @@ public class DBManager
             return -1;
         }
 
-        IDataReader pReader = DoSql(pDB, sql);
+        using IDataReader pReader = DoSql(pDB, sql);
         if (pReader == null)
         {
             return -1;
@@ -100,7 +100,7 @@ public class DBManager
             return -1f;
         }
 
-        IDataReader pReader = DoSql(pDB, sql);
+        using IDataReader pReader = DoSql(pDB, sql);
         if (pReader == null)
         {
             return -1f;
@@ -134,7 +134,7 @@ public class DBManager
             return "";
         }
 
-        IDataReader pReader = DoSql(pDB, sql);
+        using IDataReader pReader = DoSql(pDB, sql);
         if (pReader == null)
         {
             return "";
@@ -168,7 +168,7 @@ public class DBManager
             return result;
         }
 
-        IDataReader pReader = DoSql(pDB, sql);
+        using IDataReader pReader = DoSql(pDB, sql);
         if (pReader == null)
         {
             return result;
@@ -263,7 +263,7 @@ public class DBManager
             return false;
         }
 
-        IDataReader pReader = DoSql(pDB, sql);
+        using IDataReader pReader = DoSql(pDB, sql);
         if (pReader == null)
         {
             return false;
@@ -303,7 +303,7 @@ public class DBManager
             return result;
         }
 
-        IDataReader pReader = DoSql(pDB, sql);
+        using IDataReader pReader = DoSql(pDB, sql);
         if (pReader == null)
         {
             return result;
@@ -334,7 +334,7 @@ public class DBManager
             return result;
         }
 
-        IDataReader pReader = DoSql(pDB, sql);
+        using IDataReader pReader = DoSql(pDB, sql);
         if (pReader == null)
         {
             return result;

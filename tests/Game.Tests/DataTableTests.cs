@@ -72,7 +72,7 @@ public class DataTableTests
         Assert.Equal(111, store.GetStoreItem(31004).m_price);
         Assert.Null(store.GetStoreItem(1));
         Assert.Equal(21003, store.GetStoreItem(2, 3).m_itemID);
-        Assert.Equal(11003, store.GetMallItem(2, 3).m_itemID);
+        Assert.Equal(11003, store.GetMallItem(1, 3).m_itemID);
         Assert.Equal(9, store.MaxItemNum(1));
         Assert.Equal(11001, store.storeTitleData[1].m_itemID);
         Assert.False(store.allMallData.ContainsKey(2));

@@ -167,12 +167,13 @@ public class LocalServerTests
     }
 
     [Fact]
-    public void AreaSkillReportsEachTargetAndRefusesAnUnknownOne()
+    public void AreaSkillReportsEachTargetAndSkipsAnUnknownOne()
     {
         long nOid = TestWorld.NewPlayer();
         S2C_Player_BroadCast_AreaSkill_Msg broadcast = One<S2C_Player_BroadCast_AreaSkill_Msg>(TestWorld.Run("area " + nOid + " 1510002 10 1510002,1510003"));
         Assert.Equal(new long[] { 1510002, 1, 0, 0, 1510003, 1, 0, 0 }, broadcast.ResultList);
-        Assert.Empty(TestWorld.Run("area " + nOid + " 1510002 10 1510002,999").OfType<S2C_Player_BroadCast_AreaSkill_Msg>());
+        broadcast = One<S2C_Player_BroadCast_AreaSkill_Msg>(TestWorld.Run("area " + nOid + " 1510002 10 1510002,999"));
+        Assert.Equal(new long[] { 1510002, 1, 0, 0 }, broadcast.ResultList);
     }
 
     [Fact]

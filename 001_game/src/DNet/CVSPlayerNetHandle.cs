@@ -309,7 +309,7 @@ namespace DNet
                 if (null == pTarget)
                 {
                     Debug.LogError("使用范围技能时输入了非法的目标->" + TargetList[i]);
-                    return;
+                    continue;
                 }
                 //对收到技能伤害的角色的处理
                 if (pTarget.m_db.GetHp() > 0)
@@ -456,6 +456,12 @@ namespace DNet
             System.Collections.Generic.IList<float>   Xlist = oMsg.XList;
             System.Collections.Generic.IList<float>   Ylist = oMsg.YList;
             System.Collections.Generic.IList<float>   Zlist = oMsg.ZList;
+
+            //坐标不全或没有该怪物时不召唤
+            for (int i = 0; i < idlist.Count; i++)
+            {
+                if (i >= Xlist.Count || i >= Ylist.Count || i >= Zlist.Count || null == MOBDB.Instance.GetMobData(idlist[i])) return;
+            }
 
             List<Int64> oidlist = new List<Int64>();
             //召唤佣兵
