@@ -64,7 +64,7 @@ public class BaseSkill
 
     int mCount = 0;
     /// <summary>
-    /// A nonzero id must already be in SkillDB, because GetMobData returns null otherwise. Id 0
+    /// A nonzero id must already be in SkillDB, because GetSkillData returns null otherwise. Id 0
     /// clears the skill and sets the range to -1.
     /// </summary>
     public void SetupSkill(int nSkillID)
@@ -73,7 +73,7 @@ public class BaseSkill
         m_nSkillID = nSkillID;
         if (nSkillID != 0)
         {
-            m_pSkillData = SkillDB.Instance.GetMobData(nSkillID);
+            m_pSkillData = SkillDB.Instance.GetSkillData(nSkillID);
             m_fSkillRange = m_pSkillData.fRange;
         }
         else

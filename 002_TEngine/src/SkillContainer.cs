@@ -16,7 +16,7 @@ public class SkillContainer
 
         // Only IDs found in SkillDB get a cooldown slot; adding the same ID twice throws from
         // Dictionary.Add.
-        Skill_Data pData = SkillDB.Instance.GetMobData(nID);
+        Skill_Data pData = SkillDB.Instance.GetSkillData(nID);
         if (pData != null)
         {
             CSkillCD pCDData = new CSkillCD();

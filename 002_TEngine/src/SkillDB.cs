@@ -62,7 +62,7 @@ public  class SkillDB
 
         // When an id is already present, the first record is kept and the later one is silently
         // dropped.
-        Skill_Data data = GetMobData(skillData.nID);
+        Skill_Data data = GetSkillData(skillData.nID);
         if (data != null)
         {
             return;
@@ -75,7 +75,7 @@ public  class SkillDB
     /// <summary>
     /// Returns null for an id that was never loaded.
     /// </summary>
-    public Skill_Data GetMobData(int nID)
+    public Skill_Data GetSkillData(int nID)
     {
         skillData.TryGetValue(nID, out var data);
         return data;

@@ -233,7 +233,7 @@ public class ClientApi : IApi
 
     public override float GetSkillRange(int nOid, int nSkillID)
     {
-        Skill_Data pData = SkillDB.Instance.GetMobData(nSkillID);
+        Skill_Data pData = SkillDB.Instance.GetSkillData(nSkillID);
         return pData == null ? 0 : pData.fRange;
     }
 
@@ -243,7 +243,7 @@ public class ClientApi : IApi
     public override List<long> GetTargetList(long nOid, long nSelectTarget, int nSkillID)
     {
         Vector3 v = Get(m_mapPos, nSelectTarget);
-        float range = SkillDB.Instance.GetMobData(nSkillID).fAffectRange;
+        float range = SkillDB.Instance.GetSkillData(nSkillID).fAffectRange;
         return m_mapPos.Where(kv => kv.Key != nOid && CoreTool.VecInDistXZ(kv.Value, v, range)).Select(kv => kv.Key).ToList();
     }
 

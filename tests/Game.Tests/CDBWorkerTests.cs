@@ -40,7 +40,7 @@ public class CDBWorkerTests
     public void InitFillsTheServerTablesAndMapPlacements()
     {
         Assert.NotNull(MOBDB.Instance.GetMobData(20029));
-        Assert.NotNull(SkillDB.Instance.GetMobData(16));
+        Assert.NotNull(SkillDB.Instance.GetSkillData(16));
         for (int id = 1; id <= 29; id++)
             Assert.NotNull(DBDropLib.Instance().GetDropData(id));
         Assert.Equal(90, StoreLib.Instance().GetStoreItem(31001).m_price);

@@ -67,7 +67,7 @@ public class ClientPartTests
         TestWorld.Run("hero " + nHero);
         TestWorld.Run("ai 1510007");
         TestWorld.Run("target 1510007");
-        Skill_Data pSkill = SkillDB.Instance.GetMobData(10);
+        Skill_Data pSkill = SkillDB.Instance.GetSkillData(10);
         pSkill.fCD = 2f;
         try
         {

@@ -53,9 +53,9 @@ public class DataTableTests
         Assert.Null(AIDB.Instance.GetAIData("none"));
         Assert.Throws<ArgumentException>(() => AIDB.Instance.AddData("ai_tower,1,1,1,1,1"));
 
-        Assert.Equal("Effect/WOW", SkillDB.Instance.GetMobData(16).sHitEffect);
+        Assert.Equal("Effect/WOW", SkillDB.Instance.GetSkillData(16).sHitEffect);
         SkillDB.Instance.AddData("16,别的,Ta,0.1,1,1,0.0,0.0,attack,0.0,0,1,x,5,0,0,0");
-        Assert.Equal("机械鱼爆炸", SkillDB.Instance.GetMobData(16).sChnName);
+        Assert.Equal("机械鱼爆炸", SkillDB.Instance.GetSkillData(16).sChnName);
     }
 
     [Fact]
@@ -88,7 +88,7 @@ public class DataTableTests
             MOBDB.Instance.AddData("90002,别的,3,1,1,2.5,1,1,1,x,1,ai_tower,1");
             Assert.Equal(2.5f, MOBDB.Instance.GetMobData(90002).fAttack_range);
             SkillDB.Instance.AddData("90,别的,Ta,0.5,1,1,0.0,0.0,attack,0.0,0,1,x,5,0,0,0");
-            Assert.Equal(0.5f, SkillDB.Instance.GetMobData(90).fAllAniTime);
+            Assert.Equal(0.5f, SkillDB.Instance.GetSkillData(90).fAllAniTime);
             FishPathDB.Instance.AddData("9,1,-37.39,45.7,-45.0");
             Assert.Equal(-37.39f, FishPathDB.Instance.GetMobData(9).path[1][0].x);
         }

@@ -112,7 +112,7 @@ public class LocalServerTests
         Assert.Equal(100000, broadcast.Hurt);
 
         // A fish's bite takes the player's weight, not its own: 1000 outweighs the player's 100.
-        Skill_Data pSkill = SkillDB.Instance.GetMobData(12);
+        Skill_Data pSkill = SkillDB.Instance.GetSkillData(12);
         pSkill.fHurt = 1000;
         try
         {

@@ -133,7 +133,7 @@ namespace DNet
             VSPlayer pSprite = smain.SpriteManager.GetPlayer(userid);
             if (pSprite == null) return;
 
-            Skill_Data pSkillData = SkillDB.Instance.GetMobData(skillid);//获取技能数据
+            Skill_Data pSkillData = SkillDB.Instance.GetSkillData(skillid);//获取技能数据
             if (null == pSkillData) return;
 
             VSPlayer pTargetSprite = smain.SpriteManager.GetPlayer(targetid);
@@ -181,7 +181,7 @@ namespace DNet
                 Debug.LogError("OnUseSkill failed! cannot get player");
                 return;
             }
-            Skill_Data pSkillData = SkillDB.Instance.GetMobData(skillid);//获取技能数据
+            Skill_Data pSkillData = SkillDB.Instance.GetSkillData(skillid);//获取技能数据
             if (null == pSkillData) return;
             VSPlayer pTargetSprite = smain.SpriteManager.GetPlayer(targetid);
             if (pTargetSprite == null)
@@ -267,7 +267,7 @@ namespace DNet
                 return;
             }
 
-            Skill_Data pSkillData = SkillDB.Instance.GetMobData(skillid);//获取技能数据
+            Skill_Data pSkillData = SkillDB.Instance.GetSkillData(skillid);//获取技能数据
 
             bool IsClearBuff = false; 
 
@@ -299,7 +299,7 @@ namespace DNet
                 return;
             }
 
-            Skill_Data pSkillData = SkillDB.Instance.GetMobData(skillid);//获取技能数据
+            Skill_Data pSkillData = SkillDB.Instance.GetSkillData(skillid);//获取技能数据
             if (null == pSkillData) return;
 
             List<Int64> Lsitem = new List<Int64>();
