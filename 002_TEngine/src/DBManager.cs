@@ -212,9 +212,9 @@ public class DBManager
     {
 
         // Databases are closed but stay in db_map, so GetDB still returns them afterwards.
-        foreach (var VARIABLE in db_map)
+        foreach (var kv in db_map)
         {
-            dbAccess pDB = VARIABLE.Value;
+            dbAccess pDB = kv.Value;
             pDB.CloseDB();
         }
     }
