@@ -87,7 +87,7 @@ public class SkillLib
         string str = string.Format("select res_dir from eff_res_dir where name='{0}'", safe_name);
 
         // Database index 2 is used for effect lookups, while skill_data is read from index 0.
-        string res_path = tengine.db.DBGetStr(2, str);
+        string res_path = tengine.db.DBGetStr((int)E_DB_DEFINE.engine, str);
         return res_path;
     }
     public SKILL_DATA1 GetSkillData(int id)
@@ -115,7 +115,7 @@ public class SkillLib
 
         // skillID is an int, so formatting it into the query cannot break the SQL text.
         string sql = string.Format("select hit_effect_time from skill_data where id=={0}", skillID);
-        return tengine.db.DBGetFloat(0, sql);
+        return tengine.db.DBGetFloat((int)E_DB_DEFINE.config, sql);
     }
 
 
@@ -123,7 +123,7 @@ public class SkillLib
     {
         // Every ID is added to skill_map before its row is read, so a row that fails to read
         // leaves a default-filled entry in the map.
-        List<int> sqlresult = tengine.db.GetIntArray(0, "select id from skill_data");
+        List<int> sqlresult = tengine.db.GetIntArray((int)E_DB_DEFINE.config, "select id from skill_data");
         for (int i = 0; i < sqlresult.Count; ++i)
         {
             SKILL_DATA1 data = new SKILL_DATA1();
@@ -138,7 +138,7 @@ public class SkillLib
                       , id);
 
             Debug.Log("load skill config id=" + id);
-                List<object> result = tengine.db.GetObjects(0, sql, 30);
+                List<object> result = tengine.db.GetObjects((int)E_DB_DEFINE.config, sql, 30);
                 
                 // An empty row skips only this ID, which keeps its default-filled entry.
                 if (result.Count == 0)
