@@ -37,10 +37,6 @@ public class TabSelecter
     {
         mCapacity = nCapacity;
         mIndex = nIndex;
-        for (int i = 0; i < bpList.Count; i++)
-        {
-            TAB_RESULT pTR = bpList[i];
-        }
         bpList.Clear();
     }
 
