@@ -83,7 +83,7 @@ public class FishPathDB
     /// <summary>
     /// Returns null for an unknown checkpoint id.
     /// </summary>
-    public FishPath_Data GetMobData(int nID)
+    public FishPath_Data GetFishPathData(int nID)
     {
         FishPath_Data tFishPath_Data = null;
         fishPathData.TryGetValue(nID, out tFishPath_Data);

@@ -59,7 +59,7 @@ public class MapConfigDB
         tMapConfig_Data.sMapCameraPath = szItems[3];
 
         // A duplicate id is logged and the later row is dropped, so the first definition wins.
-        MapConfig_Data tData = GetMobData(tMapConfig_Data.nID);
+        MapConfig_Data tData = GetMapConfigData(tMapConfig_Data.nID);
         if (tData != null)
             Debug.LogError("读取怪物数据库错误。");
         else
@@ -69,7 +69,7 @@ public class MapConfigDB
     /// <summary>
     /// 通过ID 获得 
     /// </summary>
-    public MapConfig_Data GetMobData(int nID)
+    public MapConfig_Data GetMapConfigData(int nID)
     {
         MapConfig_Data tMapConfig_Data = null;
         mapData.TryGetValue(nID, out tMapConfig_Data);

@@ -90,7 +90,7 @@ public class DataTableTests
             SkillDB.Instance.AddData("90,别的,Ta,0.5,1,1,0.0,0.0,attack,0.0,0,1,x,5,0,0,0");
             Assert.Equal(0.5f, SkillDB.Instance.GetSkillData(90).fAllAniTime);
             FishPathDB.Instance.AddData("9,1,-37.39,45.7,-45.0");
-            Assert.Equal(-37.39f, FishPathDB.Instance.GetMobData(9).path[1][0].x);
+            Assert.Equal(-37.39f, FishPathDB.Instance.GetFishPathData(9).path[1][0].x);
         }
         finally
         {
@@ -115,15 +115,15 @@ public class DataTableTests
     [Fact]
     public void PathsAndMapsKeepTheirOrderAndFirstDefinition()
     {
-        FishPath_Data path = FishPathDB.Instance.GetMobData(1);
+        FishPath_Data path = FishPathDB.Instance.GetFishPathData(1);
         Assert.Equal(6, path.path.Count);
         Assert.Equal(new[] { -37.39f, 29.7f, -37.89f, 28.8f, -37.7f }, path.path[1].Select(v => v.x));
-        Assert.Null(FishPathDB.Instance.GetMobData(2));
+        Assert.Null(FishPathDB.Instance.GetFishPathData(2));
 
-        Assert.Equal("", MapConfigDB.Instance.GetMobData(1).sMapCameraPath);
-        Assert.Equal("Scene/map6/MainCamera_map6", MapConfigDB.Instance.GetMobData(10).sMapCameraPath);
+        Assert.Equal("", MapConfigDB.Instance.GetMapConfigData(1).sMapCameraPath);
+        Assert.Equal("Scene/map6/MainCamera_map6", MapConfigDB.Instance.GetMapConfigData(10).sMapCameraPath);
         MapConfigDB.Instance.AddData("10,Other,别的,x");
-        Assert.Equal("Yu1", MapConfigDB.Instance.GetMobData(10).sMapPathName);
+        Assert.Equal("Yu1", MapConfigDB.Instance.GetMapConfigData(10).sMapPathName);
     }
 
     [Fact]
