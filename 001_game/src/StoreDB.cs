@@ -57,7 +57,7 @@ public class StoreDB
     /// Returns every row of the given store type, or an empty list. Dictionary order is not
     /// guaranteed, so callers should sort by nPos if order matters.
     /// </summary>
-    public List<Store_Data> GetTipSeore(int key)
+    public List<Store_Data> GetTypeStore(int key)
     {
         List<Store_Data> resultlist = new List<Store_Data>();
         
@@ -74,7 +74,7 @@ public class StoreDB
     /// <summary>
     /// Returns the first row matching both type and position, or null if there is none.
     /// </summary>
-    public Store_Data GetSeore(int key,int pos)
+    public Store_Data GetStore(int key,int pos)
     {
         foreach (KeyValuePair<int, Store_Data> pairs in storeData)
         {

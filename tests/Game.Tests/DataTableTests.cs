@@ -61,9 +61,9 @@ public class DataTableTests
     [Fact]
     public void StoreTablesFindByTypeAndPosition()
     {
-        Assert.Equal(9, StoreDB.Instance.GetTipSeore(3).Count);
-        Assert.Equal(31004, StoreDB.Instance.GetSeore(3, 4).nItemID);
-        Assert.Null(StoreDB.Instance.GetSeore(3, 10));
+        Assert.Equal(9, StoreDB.Instance.GetTypeStore(3).Count);
+        Assert.Equal(31004, StoreDB.Instance.GetStore(3, 4).nItemID);
+        Assert.Null(StoreDB.Instance.GetStore(3, 10));
         StoreDB.Instance.AddData("9,别的,11001,1,1,1,1");
         Assert.Equal(1, StoreDB.Instance.GetStoreData(11001).nStoreType);
 
