@@ -72,11 +72,11 @@ public class ItemDB
         }
     }
 
-    public CBaseItem GetItemData(int aiName)
+    public CBaseItem GetItemData(int nItemID)
     {
         CBaseItem outData;
         // Returns null when the ID is missing, so callers must check the result.
-        itemData.TryGetValue(aiName, out outData);
+        itemData.TryGetValue(nItemID, out outData);
         return outData; 
     }
 

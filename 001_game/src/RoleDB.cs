@@ -95,7 +95,7 @@ public class RoleDB
 
     private static string all_data= "";
 
-    public Dictionary<long ,Role_Data> aiData = new Dictionary<long,Role_Data>();
+    public Dictionary<long ,Role_Data> roleData = new Dictionary<long,Role_Data>();
 
     private RoleDB() { }
 
@@ -122,15 +122,15 @@ public class RoleDB
 
         string[] szItems = szData.Split(',');
 
-        Role_Data tAccount_Data = new Role_Data();
+        Role_Data tRole_Data = new Role_Data();
 
-        tAccount_Data.nAccountId = Convert.ToInt32(szItems[0]);
-        tAccount_Data.lOid = Convert.ToInt64(szItems[1]);
-        tAccount_Data.sName = szItems[2];
-        tAccount_Data.nLeve = Convert.ToInt32(szItems[3]);
+        tRole_Data.nAccountId = Convert.ToInt32(szItems[0]);
+        tRole_Data.lOid = Convert.ToInt64(szItems[1]);
+        tRole_Data.sName = szItems[2];
+        tRole_Data.nLeve = Convert.ToInt32(szItems[3]);
 
         // A duplicate oid throws ArgumentException.
-        aiData.Add(tAccount_Data.lOid, tAccount_Data);
+        roleData.Add(tRole_Data.lOid, tRole_Data);
     }
 
     /// <summary>
@@ -138,9 +138,9 @@ public class RoleDB
     /// </summary>
     public Role_Data GetRoleData(long oid)
     {
-        Role_Data tAccount_Data = null;
-        aiData.TryGetValue(oid, out tAccount_Data);
-        return tAccount_Data;
+        Role_Data tRole_Data = null;
+        roleData.TryGetValue(oid, out tRole_Data);
+        return tRole_Data;
     }
     /// <summary>
     /// 获得最大的玩家ID
@@ -149,7 +149,7 @@ public class RoleDB
     public long GetMaxOid()
     {
         long count = 0;
-        foreach(KeyValuePair<long,Role_Data> pair in aiData)
+        foreach(KeyValuePair<long,Role_Data> pair in roleData)
         {
             if (pair.Key > count) 
             {

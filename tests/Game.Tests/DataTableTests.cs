@@ -151,7 +151,7 @@ public class DataTableTests
     {
         Assert.Empty(AccountDB.Instance.allAccount);
         Assert.Empty(CurrencyDB.Instance.allRoleCurrency);
-        Assert.Empty(RoleDB.Instance.aiData);
+        Assert.Empty(RoleDB.Instance.roleData);
         AccountDB.Instance.AddData("1,alice,pw,100000001");
         Assert.Equal("alice", AccountDB.Instance.GetAccountData(100000001).sAccount);
         RoleDB.Instance.AddData("7,100000009,Nemo,5");
