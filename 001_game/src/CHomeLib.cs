@@ -88,7 +88,7 @@ public class CHomeLib
     /// Singleton table of garden plants and animals keyed by m_id; it stays empty until Init runs.
     /// </summary>
     static CHomeLib instance = null;
-    public Dictionary<int, CHomeData> mallLib = new Dictionary<int, CHomeData>();
+    public Dictionary<int, CHomeData> homeLib = new Dictionary<int, CHomeData>();
 
     protected CHomeLib() { }
 	public static CHomeLib Instance()
@@ -105,17 +105,17 @@ public class CHomeLib
     {
         // Must match the number of columns in strSQL; a mismatch shifts every later field onto the
         // wrong slot.
-        int rowCount = 18;
+        int fieldCount = 18;
         string strSQL = "select   id , type ,life , damage ,modelpath1 , modelpath2 ,modelpath3 ,stagemodelmaxtime1 ,stagemodelmaxtime2 ,stagemodelmaxtime3 ,stagename1 ,stagename2 ,stagename3 , harvestitems ,cout,itemid ,radius_x , radius_z from t_home_data";
-        List<object> olData = TEngine.tengine.db.GetObjects(0, strSQL, rowCount);
+        List<object> olData = TEngine.tengine.db.GetObjects(0, strSQL, fieldCount);
         // A null result leaves the table as it is, with no error raised.
         if (olData == null) return;
         // Integer division drops a trailing partial row, e.g. 37 values give 2 rows and the last
         // value is ignored.
-        int nCount = olData.Count / rowCount;
+        int nCount = olData.Count / fieldCount;
         for (int i = 0; i < nCount; i++)
         {
-            int nStart = i * rowCount;
+            int nStart = i * fieldCount;
             CHomeData Data = new CHomeData();
             Data.m_id = Convert.ToInt32(olData[nStart]);
             Data.m_type = Convert.ToInt32(olData[nStart + 1]);
@@ -140,18 +140,18 @@ public class CHomeLib
             // calling Init again adds only new ids.
             if (GetHomeData(Data.m_id) == null)
             {
-                mallLib.Add(Data.m_id, Data);
+                homeLib.Add(Data.m_id, Data);
             }
         }
     }
 
     /// <summary>
-    /// Returns null for an unknown id; the object made before TryGetValue is always overwritten.
+    /// Returns null for an unknown id.
     /// </summary>
     public CHomeData GetHomeData(int id)
     {
-        CHomeData Data = new CHomeData();
-        if (!mallLib.TryGetValue(id, out Data))
+        CHomeData Data;
+        if (!homeLib.TryGetValue(id, out Data))
         {
             return null;
         }
@@ -165,7 +165,7 @@ public class CHomeLib
     public List<CHomeData> GetHomeDataList(int type)
     {
         List<CHomeData> lstHome = new List<CHomeData>();
-        foreach(KeyValuePair<int,CHomeData> tmp in mallLib)
+        foreach(KeyValuePair<int,CHomeData> tmp in homeLib)
         {
             if (tmp.Value.m_type == type)
             {

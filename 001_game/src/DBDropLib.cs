@@ -37,14 +37,14 @@ public class DBDropLib
 	public void Init()
 	{
 		// Four columns per row, in the order of the select; a partial trailing row is ignored.
-		int rowCount = 4;
+		int fieldCount = 4;
 		string strSQL = "select id , type , value , count from drop_library";
-		List<object> olData = TEngine.tengine.db.GetObjects(0, strSQL, rowCount);
+		List<object> olData = TEngine.tengine.db.GetObjects(0, strSQL, fieldCount);
 		if (olData == null) return;
-		int nCount = olData.Count / rowCount;
+		int nCount = olData.Count / fieldCount;
 		for (int i = 0; i < nCount; i++)
 		{
-			int nStart = i * rowCount;
+			int nStart = i * fieldCount;
 			DBDropData itemData = new DBDropData();
 			itemData.m_dropID = Convert.ToInt32(olData[nStart]);
 			itemData.m_type = Convert.ToInt32(olData[nStart + 1]);

@@ -15,15 +15,15 @@ public class MapMobDataManage
 
     public void Init()
     {
-        int nRowCount = 8;
-        List<object> olData = TEngine.tengine.db.GetObjects(0, "select map_id,mob_oid,mob_id,x,y,z,dir,param from map_mob_data", nRowCount);
-        for (int i = 0; i < olData.Count / nRowCount; i++)
+        int nFieldCount = 8;
+        List<object> olData = TEngine.tengine.db.GetObjects(0, "select map_id,mob_oid,mob_id,x,y,z,dir,param from map_mob_data", nFieldCount);
+        for (int i = 0; i < olData.Count / nFieldCount; i++)
         {
-            int nStart = i * nRowCount;
+            int nStart = i * nFieldCount;
             MapMobData pData = new MapMobData();
             pData.nMapID = Convert.ToInt32(olData[nStart]);
             pData.nMobOid = Convert.ToInt32(olData[nStart + 1]);
-            pData.bMobId = Convert.ToInt32(olData[nStart + 2]);
+            pData.nMobId = Convert.ToInt32(olData[nStart + 2]);
             pData.fX = Convert.ToSingle(olData[nStart + 3]);
             pData.fY = Convert.ToSingle(olData[nStart + 4]);
             pData.fZ = Convert.ToSingle(olData[nStart + 5]);
