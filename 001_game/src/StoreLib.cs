@@ -54,33 +54,33 @@ public class StoreLib
         {
             int nBaseIdx = i * nBaseCount;
             //在坯子里填充数据
-            StoreData ai = new StoreData();
-            ai.m_storeType = System.Convert.ToInt32(resultList[nBaseIdx]);
-            ai.m_storeName = System.Convert.ToString(resultList[nBaseIdx + 1]);
-            ai.m_itemID = System.Convert.ToInt32(resultList[nBaseIdx + 2]);
-            ai.m_price = System.Convert.ToInt32(resultList[nBaseIdx + 3]);
-            ai.m_priceType = System.Convert.ToInt32(resultList[nBaseIdx + 4]);
-            ai.m_maxbuyNum = System.Convert.ToInt32(resultList[nBaseIdx + 5]);
-            ai.m_pos = System.Convert.ToInt32(resultList[nBaseIdx + 6]);
-            ai.m_isMall = System.Convert.ToInt32(resultList[nBaseIdx + 7]);
+            StoreData storeData = new StoreData();
+            storeData.m_storeType = System.Convert.ToInt32(resultList[nBaseIdx]);
+            storeData.m_storeName = System.Convert.ToString(resultList[nBaseIdx + 1]);
+            storeData.m_itemID = System.Convert.ToInt32(resultList[nBaseIdx + 2]);
+            storeData.m_price = System.Convert.ToInt32(resultList[nBaseIdx + 3]);
+            storeData.m_priceType = System.Convert.ToInt32(resultList[nBaseIdx + 4]);
+            storeData.m_maxbuyNum = System.Convert.ToInt32(resultList[nBaseIdx + 5]);
+            storeData.m_pos = System.Convert.ToInt32(resultList[nBaseIdx + 6]);
+            storeData.m_isMall = System.Convert.ToInt32(resultList[nBaseIdx + 7]);
 
             // Only the first row of each store type becomes that type's title entry.
-            if (!storeTitleData.ContainsKey(ai.m_storeType))
+            if (!storeTitleData.ContainsKey(storeData.m_storeType))
             {
-                storeTitleData.Add(ai.m_storeType, ai);
+                storeTitleData.Add(storeData.m_storeType, storeData);
             }
             // A duplicate item id keeps the first row.
-            if (!storeAllData.ContainsKey(ai.m_itemID))
+            if (!storeAllData.ContainsKey(storeData.m_itemID))
             {
-                storeAllData.Add(ai.m_itemID, ai);
+                storeAllData.Add(storeData.m_itemID, storeData);
             }
             // This holds the first mall row (ismall 1) per store type. Non-mall rows do not block
             // a later mall row of the same type.
-            if (!allMallData.ContainsKey(ai.m_storeType))
+            if (!allMallData.ContainsKey(storeData.m_storeType))
             {
-                if (ai.m_isMall == 1)
+                if (storeData.m_isMall == 1)
                 {
-                    allMallData.Add(ai.m_storeType, ai);
+                    allMallData.Add(storeData.m_storeType, storeData);
                 }
             }
             
