@@ -5,7 +5,7 @@ public class MapMobData
 {
     public int nMapID;
     public int nMobOid;
-    public int bMobId;
+    public int nMobId;
     public float fX;
     public float fY;
     public float fZ;

@@ -44,7 +44,7 @@ public class CDBWorkerTests
         for (int id = 1; id <= 29; id++)
             Assert.NotNull(DBDropLib.Instance().GetDropData(id));
         Assert.Equal(90, StoreLib.Instance().GetStoreItem(31001).m_price);
-        Assert.Equal(30039, MapMobDataManage.Instance.GetMapMobData(15)[7].bMobId);
+        Assert.Equal(30039, MapMobDataManage.Instance.GetMapMobData(15)[7].nMobId);
         Assert.Null(MapMobDataManage.Instance.GetMapMobData(99));
     }
 }

@@ -41,7 +41,7 @@ namespace DNet
                 int nMobOid=kvp.Value.nMobOid;
                 maxid = nMobOid;
 
-                int nMobId = kvp.Value.bMobId;
+                int nMobId = kvp.Value.nMobId;
                 float x = kvp.Value.fX;
                 float y = kvp.Value.fY;
                 float z = kvp.Value.fZ;              
