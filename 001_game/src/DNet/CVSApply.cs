@@ -53,13 +53,13 @@ namespace DNet
                 return;
             }
             string name = System.Convert.ToString(lsResult[0]);
-            int level = System.Convert.ToInt32(lsResult[1]);
-            int region = System.Convert.ToInt32(lsResult[2]);
+            int region = System.Convert.ToInt32(lsResult[1]);
+            int server = System.Convert.ToInt32(lsResult[2]);
             int vocation = System.Convert.ToInt32(lsResult[3]);
             int head = System.Convert.ToInt32(lsResult[4]);
 
             // 回复
-            LToCNetSend.ReplyPlayerStaticData(uniqueid, name, vocation, head, level, region);
+            LToCNetSend.ReplyPlayerStaticData(uniqueid, name, vocation, head, region, server);
         }
         /// <summary>
         /// 查看指定玩家仓库

@@ -79,15 +79,15 @@ namespace DNet
             for (int i = 0; i < nCount; i++)
             {
                 int oid = lsResult[i * 5];
-                int region = lsResult[i * 5 + 1];
-                int server = lsResult[i * 5 + 2];
-                int level = lsResult[i * 5 + 3];
+                int mapid = lsResult[i * 5 + 1];
+                int level = lsResult[i * 5 + 2];
+                int deltime = lsResult[i * 5 + 3];
                 int Vocation = lsResult[i * 5 + 4];
 
-                string sqlserver = string.Format("select name  from role where oid={0}", oid);
-                string Playername = TEngine.tengine.db.DBGetStr(10, sqlserver);
+                string sqlname = string.Format("select name  from role where oid={0}", oid);
+                string Playername = TEngine.tengine.db.DBGetStr(10, sqlname);
 
-                LToCNetSend.SendLoginRole(oid, region, server, level, Playername,Vocation);
+                LToCNetSend.SendLoginRole(oid, mapid, level, deltime, Playername,Vocation);
 
             }
         }
