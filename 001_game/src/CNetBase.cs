@@ -80,13 +80,13 @@ public	bool m_bPaused = false;
 	/// </summary>
 	public void RegisterMsg( short msgid , AHandleBase handle )
 	{
-		mmsghadle.Add((int)msgid , handle );		
+		mmsghadle.Add(msgid , handle );		
 	}
 
 	//网络类接口
 	public void RegistFunction(AHandleBase handle , short msgID)
 	{
-		mmsghadle.Add((int)msgID , handle );
+		mmsghadle.Add(msgID , handle );
 	}
 	
 	/// <summary>

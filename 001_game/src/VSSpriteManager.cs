@@ -23,7 +23,7 @@ public class VSSpriteManager
     {
         if(m_mapPlayer.ContainsKey(nOid))
         {
-            return m_mapPlayer[nOid] as VSSprite;
+            return m_mapPlayer[nOid];
         }
         return null;
     }
@@ -41,7 +41,7 @@ public class VSSpriteManager
     public VSPlayer GetPlayer(long nOid)
     {
         if(m_mapPlayer.ContainsKey(nOid))
-            return m_mapPlayer[nOid] as VSPlayer;
+            return m_mapPlayer[nOid];
         return null;
     }
     

@@ -81,7 +81,7 @@ namespace DNet
             game.game.msginfo.SC_ReplySandboxMsg.Builder oBuilder = new game.game.msginfo.SC_ReplySandboxMsg.Builder();
 
             //获取玩家数据
-            VSPlayerData pPlayerData = smain.DBWorker.GetPlayerData((int)oid);
+            VSPlayerData pPlayerData = smain.DBWorker.GetPlayerData(oid);
             if (pPlayerData == null) return;
 
             smain.m_pClientNet.SendLocalMsg(Net_Message.SC_ReplySandbox, oBuilder.Build().ToByteArray());

@@ -400,7 +400,7 @@ namespace DNet
             Int64 Itemid = oMsg.Itemid;
             int Housepos = oMsg.Housepos;
 
-            VSPlayerData pPlayerData = smain.DBWorker.GetPlayerData((int)m_pAccountContainer.m_nLoginRole);
+            VSPlayerData pPlayerData = smain.DBWorker.GetPlayerData(m_pAccountContainer.m_nLoginRole);
         }
         /// <summary>
         /// 将物品丢弃在世界

@@ -158,9 +158,7 @@ namespace DNet
         {
             S2C_RoleInfo_Msg.Builder builder = new S2C_RoleInfo_Msg.Builder();
             builder.SetUniqueid(nUser);
-            // The ID is narrowed to int for the load, so this lookup only matches IDs within the
-            // int range.
-            VSPlayerData playerdate = smain.DBWorker.LoadPlayerData((int)nUser);
+            VSPlayerData playerdate = smain.DBWorker.LoadPlayerData(nUser);
             // The sprite is created from the loaded record before the message is finished, because
             // the Curlv value set below is read from this sprite. A null record from
             // LoadPlayerData would throw on the first field access.
