@@ -107,7 +107,7 @@ public class CHomeLib
         // wrong slot.
         int fieldCount = 18;
         string strSQL = "select   id , type ,life , damage ,modelpath1 , modelpath2 ,modelpath3 ,stagemodelmaxtime1 ,stagemodelmaxtime2 ,stagemodelmaxtime3 ,stagename1 ,stagename2 ,stagename3 , harvestitems ,cout,itemid ,radius_x , radius_z from t_home_data";
-        List<object> olData = TEngine.tengine.db.GetObjects(0, strSQL, fieldCount);
+        List<object> olData = TEngine.tengine.db.GetObjects((int)E_DB_DEFINE.config, strSQL, fieldCount);
         // A null result leaves the table as it is, with no error raised.
         if (olData == null) return;
         // Integer division drops a trailing partial row, e.g. 37 values give 2 rows and the last

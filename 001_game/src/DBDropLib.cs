@@ -39,7 +39,7 @@ public class DBDropLib
 		// Four columns per row, in the order of the select; a partial trailing row is ignored.
 		int fieldCount = 4;
 		string strSQL = "select id , type , value , count from drop_library";
-		List<object> olData = TEngine.tengine.db.GetObjects(0, strSQL, fieldCount);
+		List<object> olData = TEngine.tengine.db.GetObjects((int)E_DB_DEFINE.config, strSQL, fieldCount);
 		if (olData == null) return;
 		int nCount = olData.Count / fieldCount;
 		for (int i = 0; i < nCount; i++)

@@ -16,7 +16,7 @@ public class MapMobDataManage
     public void Init()
     {
         int nFieldCount = 8;
-        List<object> olData = TEngine.tengine.db.GetObjects(0, "select map_id,mob_oid,mob_id,x,y,z,dir,param from map_mob_data", nFieldCount);
+        List<object> olData = TEngine.tengine.db.GetObjects((int)E_DB_DEFINE.config, "select map_id,mob_oid,mob_id,x,y,z,dir,param from map_mob_data", nFieldCount);
         for (int i = 0; i < olData.Count / nFieldCount; i++)
         {
             int nStart = i * nFieldCount;

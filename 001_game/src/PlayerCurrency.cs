@@ -131,7 +131,7 @@ public class PlayerCurrency
     private bool IsPlayetExist(long PlayerOid)
     {
         string sSql = string.Format("select playeroid from currency where playeroid ={0} ", PlayerOid);
-        int num = tengine.db.DBGetInt(10, sSql);
+        int num = tengine.db.DBGetInt((int)E_DB_DEFINE.server, sSql);
 
         if (num == PlayerOid) { return true; }
         return false;
@@ -153,7 +153,7 @@ public class PlayerCurrency
         {
             //插入一条新的
             string sSql = string.Format("insert into currency( currency{0}, playeroid) values ('{1}',{2})", (int)key, curCuurency, PlayerOid);
-            tengine.db.DBDoSql(10, sSql);
+            tengine.db.DBDoSql((int)E_DB_DEFINE.server, sSql);
         }
 
     }
@@ -161,7 +161,7 @@ public class PlayerCurrency
     private void ModifyCurrency(long PlayerOid, E_Currency key, long curCuurency)
     {
         string sSql = string.Format("update currency set currency{0} ='{1}'  where playeroid='{2}'", (int)key, curCuurency, PlayerOid);
-        tengine.db.DBDoSql(10, sSql);
+        tengine.db.DBDoSql((int)E_DB_DEFINE.server, sSql);
     }
     /// <summary>
     /// 全局数据库 读货币
@@ -173,7 +173,7 @@ public class PlayerCurrency
             for (int e_Currency = 1; e_Currency <= (int)E_Currency.E_Diamond; e_Currency++)
             {
                 string sSql = string.Format("select currency{0} from currency where playeroid ={1} ", e_Currency, PlayerOid);
-                int num = tengine.db.DBGetInt(10, sSql);
+                int num = tengine.db.DBGetInt((int)E_DB_DEFINE.server, sSql);
                 AddCurrency((E_Currency)e_Currency, num);
             }
         }

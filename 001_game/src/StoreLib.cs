@@ -39,7 +39,7 @@ public class StoreLib
         // strides of this size.
         int nBaseCount = 8;
         string strCmd = "select storetype,storetypename,itemid,price,pricetype,maxbuynum ,pos,ismall from store_lib";
-        List<object> resultList = TEngine.tengine.db.GetObjects(0, strCmd, nBaseCount);
+        List<object> resultList = TEngine.tengine.db.GetObjects((int)E_DB_DEFINE.config, strCmd, nBaseCount);
         if (resultList == null)
         {
             Debug.LogError("Init QuestLib failed!");

@@ -46,7 +46,7 @@ namespace DNet
             
             string sql = string.Format("select name,region,server,vocation,head from role where oid='{0}'", uniqueid);
 
-            List<object> lsResult = TEngine.tengine.db.GetObjects(10, sql, 5);
+            List<object> lsResult = TEngine.tengine.db.GetObjects((int)E_DB_DEFINE.server, sql, 5);
             if (lsResult.Count != 5)
             {
                 Debug.LogError("没有玩家数据 。oid=" + uniqueid);

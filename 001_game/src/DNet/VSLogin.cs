@@ -73,7 +73,7 @@ namespace DNet
         public void SendRoles(int nAccountID)
         {
             string sql = string.Format("select oid,map,level,del_time ,vocation from role where account_id={0}", nAccountID);
-            List<int> lsResult = TEngine.tengine.db.DBGetIntArray(10, sql);
+            List<int> lsResult = TEngine.tengine.db.DBGetIntArray((int)E_DB_DEFINE.server, sql);
 
             int nCount = lsResult.Count / 5;//每行5项
             for (int i = 0; i < nCount; i++)
@@ -85,7 +85,7 @@ namespace DNet
                 int Vocation = lsResult[i * 5 + 4];
 
                 string sqlname = string.Format("select name  from role where oid={0}", oid);
-                string Playername = TEngine.tengine.db.DBGetStr(10, sqlname);
+                string Playername = TEngine.tengine.db.DBGetStr((int)E_DB_DEFINE.server, sqlname);
 
                 LToCNetSend.SendLoginRole(oid, mapid, level, deltime, Playername,Vocation);
 
@@ -157,7 +157,7 @@ namespace DNet
         private void LoadRoles(int nAccountID, string account)
         {
             string sql = string.Format("select oid from role where account_id={0}", nAccountID);
-            List<int> lsResult = TEngine.tengine.db.DBGetIntArray(10, sql);
+            List<int> lsResult = TEngine.tengine.db.DBGetIntArray((int)E_DB_DEFINE.server, sql);
             m_pAccountContainer = new CAccountContainer();
             for (int i = 0; i < lsResult.Count; i++)
             {
