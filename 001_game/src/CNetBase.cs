@@ -140,10 +140,10 @@ public	bool m_bPaused = false;
 		byte[] msgtypebytes = System.BitConverter.GetBytes(ncurr_value);
 		short nlen = System.Net.IPAddress.HostToNetworkOrder(sendbodylen);
 		byte[] lennumbers = System.BitConverter.GetBytes(nlen);
-		byte[] sendbytes=new byte[sendbodylen+4];
+		byte[] sendbytes=new byte[sendbodylen+mheadsize];
         lennumbers.CopyTo(sendbytes, 0);//将头消息长度拷贝进数组
 		msgtypebytes.CopyTo(sendbytes, 2);
-		msg.CopyTo(sendbytes, 4);
+		msg.CopyTo(sendbytes, mheadsize);
 		mclientsocket.Send(sendbytes);
 	}
 

@@ -170,7 +170,7 @@ public class PlayerCurrency
     {
         if (IsPlayetExist(PlayerOid))
         {
-            for (int e_Currency = 1; e_Currency <= (int)E_Currency.E_Diamond; e_Currency++)
+            for (int e_Currency = (int)E_Currency.E_Soldiers; e_Currency <= (int)E_Currency.E_Diamond; e_Currency++)
             {
                 string sSql = string.Format("select currency{0} from currency where playeroid ={1} ", e_Currency, PlayerOid);
                 int num = tengine.db.DBGetInt((int)E_DB_DEFINE.server, sSql);
