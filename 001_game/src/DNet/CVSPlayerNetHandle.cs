@@ -217,23 +217,19 @@ namespace DNet
                         //玩家信息
                         if (pPlayerItemData.mNpcType == (int)EmMapNpcType.NPC_Fish1V1)
                         {
-                            VSPlayer pThisc = smain.SpriteManager.GetPlayer(userid);
-                            TMOB_DATA pMobData1 = MOBDB.Instance.GetMobData(pThisc.m_db.m_nItemID);
-                            pThisc.AddExp((int)pTargetSprite.m_db.m_dropExp);
+                            pSprite.AddExp((int)pTargetSprite.m_db.m_dropExp);
                             pSprite.SendDrop(userid);
                         }
 
                         if (pPlayerItemData.mNpcType == (int)EmMapNpcType.NPC_Fish1V3)
                         {
-                            VSPlayer pThisc = smain.SpriteManager.GetPlayer(userid);
-                            VSPlayer Player = smain.SpriteManager.GetPlayer(pThisc.m_db.m_masterOid);
+                            VSPlayer Player = smain.SpriteManager.GetPlayer(pSprite.m_db.m_masterOid);
                             if (null == Player)
                             {
                                     Debug.LogError("没有找到当前佣兵的主人 当前佣兵OID:"+ userid+ "当前佣兵的主人OID:" + pSprite.m_db.m_masterOid);
                             }
                             else
                             {
-                                TMOB_DATA pMobData1 = MOBDB.Instance.GetMobData(Player.m_db.m_nItemID);
                                 Player.AddExp((int)pTargetSprite.m_db.m_dropExp);
                                 //经验掉落
                                 Player.SendDrop(pSprite.m_db.m_masterOid);
@@ -266,10 +262,6 @@ namespace DNet
                 Debug.LogError("OnUseSkill failed! cannot get player");
                 return;
             }
-
-            Skill_Data pSkillData = SkillDB.Instance.GetSkillData(skillid);//获取技能数据
-
-            bool IsClearBuff = false; 
 
             List<int> Lsitem = new List<int>();
 

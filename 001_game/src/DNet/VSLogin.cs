@@ -94,7 +94,7 @@ namespace DNet
 
         public void OnApplyServerTime(byte[] msg)
         {
-            double timeStamp = Convert.ToDouble((DateTime.UtcNow - DateTime.Parse("1970-1-1")).TotalMilliseconds.ToString());
+            double timeStamp = (DateTime.UtcNow - DateTime.Parse("1970-1-1")).TotalMilliseconds;
 
             LToCNetSend.RepplyServerTime((long)timeStamp);
         }
