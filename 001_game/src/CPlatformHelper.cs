@@ -11,7 +11,7 @@ public class CPlatformHelper
     /// </summary>
     public static string strPath = Path.GetDirectoryName(Application.dataPath);
     bool m_bAndroidMachine;
-	E_TARGET_PLATFORM m_ePlatform = E_TARGET_PLATFORM.PC;
+	E_TARGET_PLATFORM m_ePlatform = E_TARGET_PLATFORM.windows;
     private CPlatformHelper()	{	}
 	public void Init( E_TARGET_PLATFORM ePlatform )
 	{
@@ -30,12 +30,12 @@ public class CPlatformHelper
     public string GetWorkPath(string dir)
     {
         switch (m_ePlatform)  {
-            case E_TARGET_PLATFORM.PC:
+            case E_TARGET_PLATFORM.windows:
                 return Application.dataPath + "/StreamingAssets/" + dir + "/";
 
             // On Android, a data path starting exactly with "/data" (index 0) is treated as a real
             // device; anything else falls back to the StreamingAssets layout.
-            case E_TARGET_PLATFORM.ANDROID:
+            case E_TARGET_PLATFORM.android:
                 int nIndex = Application.dataPath.IndexOf("/data");
                 if (nIndex == 0)
                 {
@@ -59,10 +59,10 @@ public class CPlatformHelper
     {
         switch (m_ePlatform)
         {
-            case E_TARGET_PLATFORM.PC:
+            case E_TARGET_PLATFORM.windows:
                 return Application.dataPath + "/StreamingAssets/" + dir + "/";
 
-            case E_TARGET_PLATFORM.ANDROID:
+            case E_TARGET_PLATFORM.android:
                 return Application.persistentDataPath + "/";
         }
         return Application.persistentDataPath + "/";
@@ -76,10 +76,10 @@ public class CPlatformHelper
     {
         switch (m_ePlatform)
         {
-            case E_TARGET_PLATFORM.PC:
+            case E_TARGET_PLATFORM.windows:
                 return "file://" + Application.dataPath + "/StreamingAssets/" + dir + "/";
 
-            case E_TARGET_PLATFORM.ANDROID:
+            case E_TARGET_PLATFORM.android:
                 int nIndex = Application.dataPath.IndexOf("/data");
                 if (nIndex == 0)
                 {
@@ -98,10 +98,10 @@ public class CPlatformHelper
     {
         switch (m_ePlatform)
         {
-            case E_TARGET_PLATFORM.PC:
+            case E_TARGET_PLATFORM.windows:
                 return "file://" + Application.dataPath + "/StreamingAssets/" + dir + "/";
 
-            case E_TARGET_PLATFORM.ANDROID:
+            case E_TARGET_PLATFORM.android:
                 return "jar:file://" + Application.dataPath + "!/assets/" + dir + "/";
         }
         return "jar:file://" + Application.dataPath + "!/assets/" + dir + "/";
@@ -111,10 +111,10 @@ public class CPlatformHelper
     {
         switch (m_ePlatform)
         {
-            case E_TARGET_PLATFORM.PC:
+            case E_TARGET_PLATFORM.windows:
                 return Application.dataPath + "/StreamingAssets/";
 
-            case E_TARGET_PLATFORM.ANDROID:
+            case E_TARGET_PLATFORM.android:
                 int nIndex = Application.dataPath.IndexOf("/data");
                 if (nIndex == 0)
                 {

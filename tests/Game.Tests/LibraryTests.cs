@@ -86,7 +86,7 @@ public class LibraryTests
             files.PrepareFiles(E_TARGET_PLATFORM.android);
             Assert.Equal("/sdcard/game/", files.GetWorkPath("db"));
             Assert.Equal("jar:file:///data/app/game.apk!/assets/db/", files.GetDataPath("db"));
-            CPlatformHelper.Instance.Init(E_TARGET_PLATFORM.ANDROID);
+            CPlatformHelper.Instance.Init(E_TARGET_PLATFORM.android);
             Assert.Equal("/sdcard/game/", CPlatformHelper.Instance.GetWorkPath("db"));
             Assert.Equal("jar:file:///data/app/game.apk!/assets/db/", CPlatformHelper.Instance.GetWWWDataPath("db"));
             Assert.Equal("jar:file:///data/app/game.apk!/assets/bundle/Scene/s1.unity3d", CPlatformHelper.Instance.GetScenePath("s1"));
@@ -94,7 +94,7 @@ public class LibraryTests
             // Not installed: the data path does not start with /data.
             Application.dataPath = apk;
             Application.persistentDataPath = Path.Combine(dir, "persistent");
-            CPlatformHelper.Instance.Init(E_TARGET_PLATFORM.PC);
+            CPlatformHelper.Instance.Init(E_TARGET_PLATFORM.windows);
             Assert.Equal("file://" + apk + "/StreamingAssets/db/", CPlatformHelper.Instance.GetWWWDataPath("db"));
             Assert.Equal("", CPlatformHelper.Instance.GetScenePath("none"));
             files.PrepareFiles(E_TARGET_PLATFORM.windows);

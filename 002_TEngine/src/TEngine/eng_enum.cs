@@ -20,8 +20,6 @@ public enum E_TARGET_PLATFORM
     windows = 0,
     android =1,
     iphone =2,
-    PC = windows,
-    ANDROID = android,
 }
 
 #region
