@@ -6,12 +6,6 @@ using UnityEngine;
 
 namespace DNet
 {
-    public struct SNetData
-    {
-        public UInt16 msgid;
-        public byte[] msg;
-    }
-
     public class CVServerNet
     {
         private static CVServerNet instance;
